@@ -73,38 +73,38 @@ public sealed partial class VCProto : TypeModel
           int authPlatformRaw = reader.ReadInt32();
           switch (authPlatformRaw)
           {
-            case (int)com.belvora.net.proto.AuthPlatform.NONE:
-              authPlatform = com.belvora.net.proto.AuthPlatform.NONE;
+            case (int)com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_DEFAULT:
+              authPlatform = com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_DEFAULT;
               break;
-            case (int)com.belvora.net.proto.AuthPlatform.INHOUSE:
-              authPlatform = com.belvora.net.proto.AuthPlatform.INHOUSE;
+            case (int)com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_GOOGLE:
+              authPlatform = com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_GOOGLE;
               break;
-            case (int)com.belvora.net.proto.AuthPlatform.FACEBOOK:
-              authPlatform = com.belvora.net.proto.AuthPlatform.FACEBOOK;
+            case (int)com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_APPLE:
+              authPlatform = com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_APPLE;
               break;
-            case (int)com.belvora.net.proto.AuthPlatform.TENCENT:
-              authPlatform = com.belvora.net.proto.AuthPlatform.TENCENT;
+            case (int)com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_FACEBOOK:
+              authPlatform = com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_FACEBOOK;
               break;
-            case (int)com.belvora.net.proto.AuthPlatform.QQ:
-              authPlatform = com.belvora.net.proto.AuthPlatform.QQ;
+            case (int)com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_FACEBOOK_APPREQUEST:
+              authPlatform = com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_FACEBOOK_APPREQUEST;
               break;
-            case (int)com.belvora.net.proto.AuthPlatform.WEIXIN:
-              authPlatform = com.belvora.net.proto.AuthPlatform.WEIXIN;
+            case (int)com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_FACEBOOK_CANVAS:
+              authPlatform = com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_FACEBOOK_CANVAS;
               break;
-            case (int)com.belvora.net.proto.AuthPlatform.GUEST:
-              authPlatform = com.belvora.net.proto.AuthPlatform.GUEST;
+            case (int)com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_AMAZON:
+              authPlatform = com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_AMAZON;
               break;
-            case (int)com.belvora.net.proto.AuthPlatform.GOOGLEPLAY:
-              authPlatform = com.belvora.net.proto.AuthPlatform.GOOGLEPLAY;
+            case (int)com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_UBUNTU:
+              authPlatform = com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_UBUNTU;
               break;
-            case (int)com.belvora.net.proto.AuthPlatform.APPLECENTER:
-              authPlatform = com.belvora.net.proto.AuthPlatform.APPLECENTER;
+            case (int)com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_QUIBI:
+              authPlatform = com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_QUIBI;
               break;
-            case (int)com.belvora.net.proto.AuthPlatform.IPHONE:
-              authPlatform = com.belvora.net.proto.AuthPlatform.IPHONE;
+            case (int)com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_FACEBOOK_INSTANTGAMES:
+              authPlatform = com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_FACEBOOK_INSTANTGAMES;
               break;
-            case (int)com.belvora.net.proto.AuthPlatform.ANDROID:
-              authPlatform = com.belvora.net.proto.AuthPlatform.ANDROID;
+            case (int)com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_V8:
+              authPlatform = com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_V8;
               break;
             default:
             // An unknown enum number aborts the whole read with an exception. It is not kept as
@@ -120,35 +120,35 @@ public sealed partial class VCProto : TypeModel
           int devicePlatformRaw = reader.ReadInt32();
           switch (devicePlatformRaw)
           {
-            case (int)com.belvora.net.proto.DevicePlatform.IOS:
-              devicePlatform = com.belvora.net.proto.DevicePlatform.IOS;
+            case (int)com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_IPHONE:
+              devicePlatform = com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_IPHONE;
               break;
-            case (int)com.belvora.net.proto.DevicePlatform.APTIY:
-              devicePlatform = com.belvora.net.proto.DevicePlatform.APTIY;
+            case (int)com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_IPAD:
+              devicePlatform = com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_IPAD;
               break;
-            case (int)com.belvora.net.proto.DevicePlatform.WINDOWS8:
-              devicePlatform = com.belvora.net.proto.DevicePlatform.WINDOWS8;
+            case (int)com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_IPHONE_HD:
+              devicePlatform = com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_IPHONE_HD;
               break;
-            case (int)com.belvora.net.proto.DevicePlatform.WINDOWSPHONE7:
-              devicePlatform = com.belvora.net.proto.DevicePlatform.WINDOWSPHONE7;
+            case (int)com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_ANDROID:
+              devicePlatform = com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_ANDROID;
               break;
-            case (int)com.belvora.net.proto.DevicePlatform.BLACKBERRY10:
-              devicePlatform = com.belvora.net.proto.DevicePlatform.BLACKBERRY10;
+            case (int)com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_IPHONE_PLUS:
+              devicePlatform = com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_IPHONE_PLUS;
               break;
-            case (int)com.belvora.net.proto.DevicePlatform.AMAZON:
-              devicePlatform = com.belvora.net.proto.DevicePlatform.AMAZON;
+            case (int)com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_IPAD_RETINA:
+              devicePlatform = com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_IPAD_RETINA;
               break;
-            case (int)com.belvora.net.proto.DevicePlatform.WEB:
-              devicePlatform = com.belvora.net.proto.DevicePlatform.WEB;
+            case (int)com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_IPHONE_X:
+              devicePlatform = com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_IPHONE_X;
               break;
-            case (int)com.belvora.net.proto.DevicePlatform.PHEROMONE_XENO:
-              devicePlatform = com.belvora.net.proto.DevicePlatform.PHEROMONE_XENO;
+            case (int)com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_IPHONE_LARGE:
+              devicePlatform = com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_IPHONE_LARGE;
               break;
-            case (int)com.belvora.net.proto.DevicePlatform.ANDROID:
-              devicePlatform = com.belvora.net.proto.DevicePlatform.ANDROID;
+            case (int)com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_AMAZON:
+              devicePlatform = com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_AMAZON;
               break;
-            case (int)com.belvora.net.proto.DevicePlatform.DEVICE_WEBGL_XENO:
-              devicePlatform = com.belvora.net.proto.DevicePlatform.DEVICE_WEBGL_XENO;
+            case (int)com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_ANDROID_LARGE_DEVICE:
+              devicePlatform = com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_ANDROID_LARGE_DEVICE;
               break;
             default:
             reader.ThrowEnumException(typeof(global::com.belvora.net.proto.DevicePlatform), devicePlatformRaw);
@@ -196,35 +196,35 @@ public sealed partial class VCProto : TypeModel
           int distributionPlatformRaw = reader.ReadInt32();
           switch (distributionPlatformRaw)
           {
-            case (int)com.belvora.net.proto.DistributionPlatform.GEGEYUN:
-              distributionPlatform = com.belvora.net.proto.DistributionPlatform.GEGEYUN;
+            case (int)com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_ANDROID_GOOGLE:
+              distributionPlatform = com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_ANDROID_GOOGLE;
               break;
-            case (int)com.belvora.net.proto.DistributionPlatform.JINLI:
-              distributionPlatform = com.belvora.net.proto.DistributionPlatform.JINLI;
+            case (int)com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_APPLE_STORE:
+              distributionPlatform = com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_APPLE_STORE;
               break;
-            case (int)com.belvora.net.proto.DistributionPlatform.JINLI2:
-              distributionPlatform = com.belvora.net.proto.DistributionPlatform.JINLI2;
+            case (int)com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_ANDROID_TEEN:
+              distributionPlatform = com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_ANDROID_TEEN;
               break;
-            case (int)com.belvora.net.proto.DistributionPlatform.TENCENT_X:
-              distributionPlatform = com.belvora.net.proto.DistributionPlatform.TENCENT_X;
+            case (int)com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_APPLE_TEEN:
+              distributionPlatform = com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_APPLE_TEEN;
               break;
-            case (int)com.belvora.net.proto.DistributionPlatform.WELE:
-              distributionPlatform = com.belvora.net.proto.DistributionPlatform.WELE;
+            case (int)com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_ANDROID_ZHIFUBAO:
+              distributionPlatform = com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_ANDROID_ZHIFUBAO;
               break;
-            case (int)com.belvora.net.proto.DistributionPlatform.WEMOO:
-              distributionPlatform = com.belvora.net.proto.DistributionPlatform.WEMOO;
+            case (int)com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_APPLE_ZHIPUBAO:
+              distributionPlatform = com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_APPLE_ZHIPUBAO;
               break;
-            case (int)com.belvora.net.proto.DistributionPlatform.WANDOUJIA:
-              distributionPlatform = com.belvora.net.proto.DistributionPlatform.WANDOUJIA;
+            case (int)com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_AMAZON:
+              distributionPlatform = com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_AMAZON;
               break;
-            case (int)com.belvora.net.proto.DistributionPlatform.DEVELOP_ID:
-              distributionPlatform = com.belvora.net.proto.DistributionPlatform.DEVELOP_ID;
+            case (int)com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_QUIBI:
+              distributionPlatform = com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_QUIBI;
               break;
-            case (int)com.belvora.net.proto.DistributionPlatform.XIAOMI:
-              distributionPlatform = com.belvora.net.proto.DistributionPlatform.XIAOMI;
+            case (int)com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_ANDROID_LARGE:
+              distributionPlatform = com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_ANDROID_LARGE;
               break;
-            case (int)com.belvora.net.proto.DistributionPlatform.M_9PLAY:
-              distributionPlatform = com.belvora.net.proto.DistributionPlatform.M_9PLAY;
+            case (int)com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_INSTANTGAMES:
+              distributionPlatform = com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_INSTANTGAMES;
               break;
             default:
             reader.ThrowEnumException(typeof(global::com.belvora.net.proto.DistributionPlatform), distributionPlatformRaw);

@@ -13,18 +13,18 @@ public sealed partial class VCProto : pbc::TypeModel {
       // sent".
       if(obj.idSpecified) {
       uint val = obj.id;
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteUInt32(val, writer);
           } // id
       if(obj.activeSpecified) {
       bool val = obj.active;
-      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
       // Booleans go out as a one-byte varint holding 0 or 1.
       pb::ProtoWriter.WriteBoolean(val, writer);
           } // active
       if(obj.targetIdSpecified) {
       uint val = obj.targetId;
-      pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteUInt32(val, writer);
           } // targetId
       if(obj.firePosXSpecified) {
@@ -40,22 +40,22 @@ public sealed partial class VCProto : pbc::TypeModel {
           } // firePosY
       if(obj.targetShieldedSpecified) {
       bool val = obj.targetShielded;
-      pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteBoolean(val, writer);
           } // targetShielded
       if(obj.shipVsShipSpecified) {
       bool val = obj.shipVsShip;
-      pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteBoolean(val, writer);
           } // shipVsShip
       if(obj.targetIsShipSpecified) {
       bool val = obj.targetIsShip;
-      pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteBoolean(val, writer);
           } // targetIsShip
       if(obj.maxRangeTargetPosSpecified) {
       bool val = obj.maxRangeTargetPos;
-      pb::ProtoWriter.WriteFieldHeader(9, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(9, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteBoolean(val, writer);
           } // maxRangeTargetPos
       if(obj.maxRangeSpecified) {
@@ -66,12 +66,12 @@ public sealed partial class VCProto : pbc::TypeModel {
           } // maxRange
       if(obj.ownerIdSpecified) {
       uint val = obj.ownerId;
-      pb::ProtoWriter.WriteFieldHeader(13, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(13, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteUInt32(val, writer);
           } // ownerId
       if(obj.slotIdSpecified) {
       uint val = obj.slotId;
-      pb::ProtoWriter.WriteFieldHeader(14, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(14, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteUInt32(val, writer);
           } // slotId
       if(obj.beamtypeSpecified) {
@@ -188,7 +188,7 @@ public sealed partial class VCProto : pbc::TypeModel {
       }} // iconId
       if(obj.onSpecified) {
       bool val = obj.on;
-      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteBoolean(val, writer);
           } // on
       pb::ProtoWriter.AppendExtensionData(obj, writer);
@@ -229,7 +229,7 @@ public sealed partial class VCProto : pbc::TypeModel {
       uint val = obj.mode;
       // mode is field 2. AIMode writes no field 1, and a field 1 arriving on read falls into the
       // extension data.
-      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteUInt32(val, writer);
           } // mode
       pb::ProtoWriter.AppendExtensionData(obj, writer);
@@ -262,7 +262,7 @@ public sealed partial class VCProto : pbc::TypeModel {
       // target is a signed int sent as a plain varint. A negative value is sign-extended to 64
       // bits and takes 10 bytes on the wire; for example, -1 costs 10 bytes where 1 costs 1.
       int val = obj.target;
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteInt32(val, writer);
           } // target
       pb::ProtoWriter.AppendExtensionData(obj, writer);
@@ -313,7 +313,7 @@ public sealed partial class VCProto : pbc::TypeModel {
       if(obj.userIdSpecified) {
       // userId is a signed int sent as a varint, so a negative value takes 10 bytes on the wire.
       int val = obj.userId;
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteInt32(val, writer);
           } // userId
       pb::ProtoWriter.AppendExtensionData(obj, writer);
@@ -434,12 +434,12 @@ public sealed partial class VCProto : pbc::TypeModel {
       // sub-message fields instead use a null check.
       if(obj.syncSpeedSpecified) {
       bool val = obj.syncSpeed;
-      pb::ProtoWriter.WriteFieldHeader(16, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(16, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteBoolean(val, writer);
           } // syncSpeed
       if(obj.syncRotSpeedSpecified) {
       bool val = obj.syncRotSpeed;
-      pb::ProtoWriter.WriteFieldHeader(17, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(17, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteBoolean(val, writer);
           } // syncRotSpeed
       if(obj.udpResponse != null) {

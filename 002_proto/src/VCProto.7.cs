@@ -409,7 +409,7 @@ public sealed partial class VCProto : TypeModel {
 
 		if (value.idSpecified) {
 			uint number = value.id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(number, writer);
 		}
 
@@ -441,19 +441,19 @@ public sealed partial class VCProto : TypeModel {
 
 		if (value.targetShieldedSpecified) {
 			bool flag = value.targetShielded;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(flag, writer);
 		}
 
 		if (value.shipVsShipSpecified) {
 			bool flag = value.shipVsShip;
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(flag, writer);
 		}
 
 		if (value.targetIsShipSpecified) {
 			bool flag = value.targetIsShip;
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(flag, writer);
 		}
 
@@ -461,7 +461,7 @@ public sealed partial class VCProto : TypeModel {
 		// C# does not change the wire format.
 		if (value.stateSpecified) {
 			var state = value.state;
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			switch (state) {
 			case game.combat.comms.ProjectileState.ExplosionState.none:
 				ProtoWriter.WriteInt32(0, writer);
@@ -485,7 +485,7 @@ public sealed partial class VCProto : TypeModel {
 
 		if (value.hitIdSpecified) {
 			uint number = value.hitId;
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(number, writer);
 		}
 
@@ -533,37 +533,37 @@ public sealed partial class VCProto : TypeModel {
 		// 136 is written as 0x88 0x01.
 		if (value.parentProjectileIdSpecified) {
 			uint number = value.parentProjectileId;
-			ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(number, writer);
 		}
 
 		if (value.explosionSpecified) {
 			bool flag = value.explosion;
-			ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(flag, writer);
 		}
 
 		if (value.chainSpecified) {
 			uint number = value.chain;
-			ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(number, writer);
 		}
 
 		if (value.ricochetSpecified) {
 			bool flag = value.ricochet;
-			ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(flag, writer);
 		}
 
 		if (value.aoeEffectSpecified) {
 			bool flag = value.aoeEffect;
-			ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(flag, writer);
 		}
 
 		if (value.newDirectionSpecified) {
 			bool flag = value.newDirection;
-			ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(flag, writer);
 		}
 
@@ -893,7 +893,7 @@ public sealed partial class VCProto : TypeModel {
 	/// is the same as for the state field, and unknown members throw.
 	/// </summary>
 	static void Write(game.combat.comms.ProjectileState.ExplosionState value, ProtoWriter writer) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value) {
 		case game.combat.comms.ProjectileState.ExplosionState.none:
 			ProtoWriter.WriteInt32(0, writer);

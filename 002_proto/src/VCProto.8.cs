@@ -9,13 +9,13 @@ public sealed partial class VCProto : TypeModel {
   private static ProjectileState.ExplosionState Read(ProjectileState.ExplosionState value, ProtoBuf.ProtoReader source) {
     var num = source.ReadInt32();
     if (num == 0) {
-      value = ProjectileState.ExplosionState.NONE;
+      value = ProjectileState.ExplosionState.none;
     } else if (num == 1) {
-      value = ProjectileState.ExplosionState.UNSPOOLED;
+      value = ProjectileState.ExplosionState.charging;
     } else if (num == 2) {
-      value = ProjectileState.ExplosionState.FADING;
+      value = ProjectileState.ExplosionState.firing;
     } else if (num == 3) {
-      value = ProjectileState.ExplosionState.GONE;
+      value = ProjectileState.ExplosionState.hitting;
     } else {
       source.ThrowEnumException(typeof (ProjectileState.ExplosionState), num);
     }

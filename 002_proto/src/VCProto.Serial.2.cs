@@ -1,5 +1,15 @@
 public sealed partial class VCProto : ProtoBuf.Meta.TypeModel
 {
+    private static readonly global::System.Collections.Generic.Dictionary<global::System.Type, int> knownTypes;
+
+    /// <summary>
+    /// TypeModel asks for a type's index here; -1 marks a type the model does not hold.
+    /// </summary>
+    protected override int GetKeyImpl(global::System.Type key)
+    {
+        int index;
+        return knownTypes.TryGetValue(key, out index) ? index : -1;
+    }
     /// <summary>
     /// Runs once, before the first instance of VCProto is created or any static member is used, so
     /// knownTypes is filled before any Serialize or Deserialize call can run.
@@ -132,7 +142,7 @@ public sealed partial class VCProto : ProtoBuf.Meta.TypeModel
     /// case; value is not checked against knownTypes. A value that does not match its index throws
     /// at the cast and writes nothing.
     /// </summary>
-    protected internal void Serialize(int index, object value, ProtoBuf.ProtoWriter dest)
+    protected override void Serialize(int index, object value, ProtoBuf.ProtoWriter dest)
     {
         switch(index)
         {
@@ -481,7 +491,7 @@ public sealed partial class VCProto : ProtoBuf.Meta.TypeModel
     /// the value-type cases the argument is unboxed to a copy, so the caller's boxed object is
     /// never changed.
     /// </summary>
-    protected internal object Deserialize(int index, object value, ProtoBuf.ProtoReader source)
+    protected override object Deserialize(int index, object value, ProtoBuf.ProtoReader source)
     {
         // Value-type entries sit among the reference types at 1, 2, 4, 6, 7, 9, 10, 13, 40, 78,
         // 83, 91, 98, 101 and 106. Whether a case needs the null guard follows from its type, not

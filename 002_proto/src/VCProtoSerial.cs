@@ -18,7 +18,7 @@ public sealed partial class VCProto : TypeModel
             // fails. Example: AUTH_BANNED goes out as tag 0x08, then varint 2102 as bytes 0xB6
             // 0x10.
             global::com.belvora.net.proto.ErrorCodes errorCode = instance.errorCode;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (errorCode)
             {
             // The wire numbers are grouped by range: 1100 for the protocol version, 21xx auth,
@@ -531,7 +531,7 @@ public sealed partial class VCProto : TypeModel
         if (instance.successSpecified)
         {
             bool success = instance.success;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(success, dest);
         }
         // The message is skipped when the flag is clear or the string is null. When written, it
@@ -619,7 +619,7 @@ public sealed partial class VCProto : TypeModel
     {
         // The header is written before the value is checked. An unmapped member therefore throws
         // after the header is already in dest.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
         case global::com.belvora.net.proto.GPActions.GET_DATA:

@@ -2,8 +2,6 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Collections.Generic;
-namespace com.belvora.net.proto
-{
   
   public sealed partial class VCProto : TypeModel
   {
@@ -570,4 +568,3 @@ namespace com.belvora.net.proto
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
   }
-}

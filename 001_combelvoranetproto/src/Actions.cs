@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace com.belvora.net.proto
+{
+  [global::ProtoBuf.ProtoContract(Name=@"Actions")]
+  public enum Actions
+  {
+  }
+}

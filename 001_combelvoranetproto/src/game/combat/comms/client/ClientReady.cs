@@ -1,0 +1,18 @@
+using ProtoBuf;
+
+namespace game.combat.comms.client
+{
+  [global::ProtoBuf.ProtoContract(Name=@"ClientReady")]
+  public partial class ClientReady : global::ProtoBuf.IExtensible
+  {
+    [global::ProtoBuf.ProtoMember(1, Name=@"userId")]
+    public int userId { get; set; }
+    public bool userIdSpecified { get; set; }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    {
+      return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+  }
+}

@@ -514,6 +514,107 @@ public sealed partial class VCProto : TypeModel
     }
     ProtoWriter.AppendExtensionData(instance, dest);
   }
+
+  /// <summary>
+  /// Mirrors the BattleDesc writer: the same field numbers and wire types. Repeated entries are
+  /// added to the lists already on the instance, and the base and the arena merge into the ones
+  /// already read.
+  /// </summary>
+  private static global::game.combat.comms.BattleDesc Read(global::game.combat.comms.BattleDesc instance, ProtoReader reader)
+  {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0)
+    {
+      if (instance == null) ProtoReader.NoteObject(instance = new global::game.combat.comms.BattleDesc(), reader);
+      switch (field)
+      {
+        case 1:
+          string battleID = reader.ReadString();
+          if(battleID != null) instance.battleID = battleID;
+          instance.battleIDSpecified = true;
+          continue;
+        case 2:
+        {
+          List<global::game.combat.comms.PlayerDesc> players = instance.players;
+          int num = reader.FieldNumber;
+          do { var token = ProtoReader.StartSubItem(reader); var item = Read((global::game.combat.comms.PlayerDesc)null, reader); ProtoReader.EndSubItem(token, reader); players.Add(item); } while (reader.TryReadFieldHeader(num));
+          continue;
+        }
+        case 3:
+        {
+          List<global::game.combat.comms.FleetDesc> fleets = instance.fleets;
+          int num = reader.FieldNumber;
+          do { var token = ProtoReader.StartSubItem(reader); var item = Read((global::game.combat.comms.FleetDesc)null, reader); ProtoReader.EndSubItem(token, reader); fleets.Add(item); } while (reader.TryReadFieldHeader(num));
+          continue;
+        }
+        case 4:
+        {
+          var token = ProtoReader.StartSubItem(reader);
+          instance.@base = Read(instance.@base, reader);
+          ProtoReader.EndSubItem(token, reader);
+          continue;
+        }
+        case 5:
+          instance.fleet0DirX = reader.ReadSingle();
+          instance.fleet0DirXSpecified = true;
+          continue;
+        case 6:
+          instance.fleet0DirY = reader.ReadSingle();
+          instance.fleet0DirYSpecified = true;
+          continue;
+        case 7:
+          instance.maxDamage = reader.ReadSingle();
+          instance.maxDamageSpecified = true;
+          continue;
+        case 8:
+          string cloudsName = reader.ReadString();
+          if(cloudsName != null) instance.cloudsName = cloudsName;
+          instance.cloudsNameSpecified = true;
+          continue;
+        case 9:
+          string obstaclesName = reader.ReadString();
+          if(obstaclesName != null) instance.obstaclesName = obstaclesName;
+          instance.obstaclesNameSpecified = true;
+          continue;
+        case 10:
+        {
+          List<global::game.combat.comms.SpawnPoint> spawnPoints = instance.spawnPoints;
+          int num = reader.FieldNumber;
+          do { var token = ProtoReader.StartSubItem(reader); var item = Read((global::game.combat.comms.SpawnPoint)null, reader); ProtoReader.EndSubItem(token, reader); spawnPoints.Add(item); } while (reader.TryReadFieldHeader(num));
+          continue;
+        }
+        case 11:
+        {
+          var token = ProtoReader.StartSubItem(reader);
+          instance.combatArena = Read(instance.combatArena, reader);
+          ProtoReader.EndSubItem(token, reader);
+          continue;
+        }
+        case 12:
+          instance.canEscape = reader.ReadBoolean();
+          instance.canEscapeSpecified = true;
+          continue;
+        default:
+          reader.AppendExtensionData(instance);
+          continue;
+      }
+    }
+    if (instance == null) ProtoReader.NoteObject(instance = new global::game.combat.comms.BattleDesc(), reader);
+    return instance;
+  }
+
+  /// <summary>
+  /// BattleState has no known field, so everything it carries travels as extension data.
+  /// </summary>
+  private static void Write(global::game.combat.comms.BattleState instance, ProtoWriter dest)
+  {
+    WriteExtensionOnly(instance, dest);
+  }
+
+  private static global::game.combat.comms.BattleState Read(global::game.combat.comms.BattleState instance, ProtoReader reader)
+  {
+    return ReadExtensionOnly(instance, reader);
+  }
   #endregion
 }
 

@@ -530,4 +530,194 @@ public sealed partial class VCProto : TypeModel {
         }
         ProtoWriter.AppendExtensionData(desc, writer);
     }
+
+    /// <summary>
+    /// Mirrors the component description writer: the two ids as strings, the extern ids as
+    /// unsigned varints and the delays and damageScaler as four-byte floats.
+    /// </summary>
+    private static ComponentDesc Read(ComponentDesc desc, ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (desc == null) {
+                desc = new ComponentDesc();
+                ProtoReader.NoteObject(desc, reader);
+            }
+            switch (field) {
+                case 1: {
+                    string componentID = reader.ReadString();
+                    if (componentID != null) {
+                        desc.componentID = componentID;
+                    }
+                    desc.componentIDSpecified = true;
+                    break;
+                }
+                case 2: {
+                    string slotID = reader.ReadString();
+                    if (slotID != null) {
+                        desc.slotID = slotID;
+                    }
+                    desc.slotIDSpecified = true;
+                    break;
+                }
+                case 3:
+                    desc.externId = reader.ReadUInt32();
+                    desc.externIdSpecified = true;
+                    break;
+                case 4:
+                    desc.externBId = reader.ReadUInt32();
+                    desc.externBIdSpecified = true;
+                    break;
+                case 5:
+                    desc.delayBeforeFire = reader.ReadSingle();
+                    desc.delayBeforeFireSpecified = true;
+                    break;
+                case 6:
+                    desc.delayAfterFire = reader.ReadSingle();
+                    desc.delayAfterFireSpecified = true;
+                    break;
+                case 7:
+                    desc.damageScaler = reader.ReadSingle();
+                    desc.damageScalerSpecified = true;
+                    break;
+                default:
+                    reader.AppendExtensionData(desc);
+                    break;
+            }
+        }
+        if (desc == null) {
+            desc = new ComponentDesc();
+            ProtoReader.NoteObject(desc, reader);
+        }
+        return desc;
+    }
+
+    private static void Write(ComponentState state, ProtoWriter writer) {
+        WriteExtensionOnly(state, writer);
+    }
+
+    private static ComponentState Read(ComponentState state, ProtoReader reader) {
+        return ReadExtensionOnly(state, reader);
+    }
+
+    /// <summary>
+    /// FireStatus has no member, so every value throws: on the way out after the field-1 header.
+    /// </summary>
+    private static void Write(ComponentState.FireStatus status, ProtoWriter writer) {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.ThrowEnumException(writer, status);
+    }
+
+    private static ComponentState.FireStatus Read(ComponentState.FireStatus status, ProtoReader reader) {
+        int value = reader.ReadInt32();
+        reader.ThrowEnumException(typeof(ComponentState.FireStatus), value);
+        return default(ComponentState.FireStatus);
+    }
+
+    private static void Write(Coord coord, ProtoWriter writer) {
+        WriteExtensionOnly(coord, writer);
+    }
+
+    private static Coord Read(Coord coord, ProtoReader reader) {
+        return ReadExtensionOnly(coord, reader);
+    }
+
+    private static void Write(FinalShipHealth health, ProtoWriter writer) {
+        WriteExtensionOnly(health, writer);
+    }
+
+    private static FinalShipHealth Read(FinalShipHealth health, ProtoReader reader) {
+        return ReadExtensionOnly(health, reader);
+    }
+
+    private static void Write(FleetDesc desc, ProtoWriter writer) {
+        WriteExtensionOnly(desc, writer);
+    }
+
+    private static FleetDesc Read(FleetDesc desc, ProtoReader reader) {
+        return ReadExtensionOnly(desc, reader);
+    }
+
+    private static void Write(FleetState state, ProtoWriter writer) {
+        WriteExtensionOnly(state, writer);
+    }
+
+    private static FleetState Read(FleetState state, ProtoReader reader) {
+        return ReadExtensionOnly(state, reader);
+    }
+
+    private static void Write(MapMarker marker, ProtoWriter writer) {
+        WriteExtensionOnly(marker, writer);
+    }
+
+    private static MapMarker Read(MapMarker marker, ProtoReader reader) {
+        return ReadExtensionOnly(marker, reader);
+    }
+
+    private static void Write(ModuleDesc desc, ProtoWriter writer) {
+        WriteExtensionOnly(desc, writer);
+    }
+
+    private static ModuleDesc Read(ModuleDesc desc, ProtoReader reader) {
+        return ReadExtensionOnly(desc, reader);
+    }
+
+    /// <summary>
+    /// Mirrors the module state reader. rotation is a bool on the wire, and the minefield status is
+    /// a bare varint under field 8 with the numbers of the standalone enum reader.
+    /// </summary>
+    private static void Write(ModuleState state, ProtoWriter writer) {
+        if (state.GetType() != typeof(ModuleState)) {
+            ThrowUnexpectedSubtype(typeof(ModuleState), state.GetType());
+        }
+        CombatEntityState entity = state.entity;
+        if (entity != null) {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(entity, writer);
+            Write(entity, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        if (state.gridXSpecified) {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(state.gridX, writer);
+        }
+        if (state.gridYSpecified) {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(state.gridY, writer);
+        }
+        if (state.rotationSpecified) {
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(state.rotation, writer);
+        }
+        if (state.noPowerSpecified) {
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(state.noPower, writer);
+        }
+        if (state.unknownModuleSpecified) {
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(state.unknownModule, writer);
+        }
+        if (state.tagSpecified) {
+            string tag = state.tag;
+            if (tag != null) {
+                ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+                ProtoWriter.WriteString(tag, writer);
+            }
+        }
+        if (state.minefieldStatusSpecified) {
+            ModuleState.MinefieldStatus status = state.minefieldStatus;
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+            switch (status) {
+                case ModuleState.MinefieldStatus.None:
+                case ModuleState.MinefieldStatus.Deploying:
+                case ModuleState.MinefieldStatus.Active:
+                case ModuleState.MinefieldStatus.Depleted:
+                    ProtoWriter.WriteInt32((int)status, writer);
+                    break;
+                default:
+                    ProtoWriter.ThrowEnumException(writer, status);
+                    break;
+            }
+        }
+        ProtoWriter.AppendExtensionData(state, writer);
+    }
 }

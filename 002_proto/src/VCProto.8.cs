@@ -633,4 +633,42 @@ public sealed partial class VCProto : TypeModel {
       ProtoBuf.ProtoReader.NoteObject(value = new Star(), source);
     return value;
   }
+
+  private static void Write(StrikersState data, ProtoBuf.ProtoWriter dest) {
+    WriteExtensionOnly(data, dest);
+  }
+
+  private static StrikersState Read(StrikersState value, ProtoBuf.ProtoReader source) {
+    return ReadExtensionOnly(value, source);
+  }
+
+  /// <summary>
+  /// StrikersHitState has no member, so every value throws: on the way out after the field-1 header.
+  /// </summary>
+  private static void Write(StrikersState.StrikersHitState value, ProtoBuf.ProtoWriter dest) {
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+    ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
+  }
+
+  private static StrikersState.StrikersHitState Read(StrikersState.StrikersHitState value, ProtoBuf.ProtoReader source) {
+    var num = source.ReadInt32();
+    source.ThrowEnumException(typeof (StrikersState.StrikersHitState), num);
+    return default;
+  }
+
+  private static void Write(UDPhandshake data, ProtoBuf.ProtoWriter dest) {
+    WriteExtensionOnly(data, dest);
+  }
+
+  private static UDPhandshake Read(UDPhandshake value, ProtoBuf.ProtoReader source) {
+    return ReadExtensionOnly(value, source);
+  }
+
+  private static void Write(Vec2 data, ProtoBuf.ProtoWriter dest) {
+    WriteExtensionOnly(data, dest);
+  }
+
+  private static Vec2 Read(Vec2 value, ProtoBuf.ProtoReader source) {
+    return ReadExtensionOnly(value, source);
+  }
 }

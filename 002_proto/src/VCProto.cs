@@ -609,4 +609,216 @@ public sealed partial class VCProto : ProtoBuf.Meta.TypeModel {
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
+    /// <summary>
+    /// Reads the combat envelope. Each member arrives as a length-delimited sub-message with the
+    /// field number that Write gives it; one that comes twice merges into the instance already
+    /// read. Any other field number is kept as extension data.
+    /// </summary>
+    private static com.belvora.net.proto.GPCombatMessage Read(com.belvora.net.proto.GPCombatMessage instance, ProtoBuf.ProtoReader source) {
+        int fieldNumber;
+        ProtoBuf.SubItemToken token;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            if (instance == null) {
+                com.belvora.net.proto.GPCombatMessage created = new com.belvora.net.proto.GPCombatMessage();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
+            }
+            switch (fieldNumber) {
+                case 1:
+                    token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    instance.ping = Read(instance.ping, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    continue;
+                case 2:
+                    token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    instance.pong = Read(instance.pong, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    continue;
+                case 3:
+                    token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    instance.combatRequest = Read(instance.combatRequest, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    continue;
+                case 4:
+                    token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    instance.sectorResponse = Read(instance.sectorResponse, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    continue;
+                case 5:
+                    token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    instance.baseResponse = Read(instance.baseResponse, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    continue;
+                case 6:
+                    token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    instance.createBattleRequest = Read(instance.createBattleRequest, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    continue;
+                case 7:
+                    token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    instance.serverBroadcastMessage = Read(instance.serverBroadcastMessage, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    continue;
+                case 8:
+                    token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    instance.createTutorialBattleRequest = Read(instance.createTutorialBattleRequest, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    continue;
+                case 9:
+                    token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    instance.getGameFlagsStatusRequest = Read(instance.getGameFlagsStatusRequest, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    continue;
+                case 10:
+                    token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    instance.gameFlagsStatusResponse = Read(instance.gameFlagsStatusResponse, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    continue;
+                case 15:
+                    token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    instance.testConnection = Read(instance.testConnection, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    continue;
+                default:
+                    source.AppendExtensionData(instance);
+                    continue;
+            }
+        }
+        if (instance == null) {
+            com.belvora.net.proto.GPCombatMessage created = new com.belvora.net.proto.GPCombatMessage();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
+        }
+        return instance;
+    }
+    private static void Write(com.belvora.net.proto.GPCombatPing instance, ProtoBuf.ProtoWriter dest) {
+        WriteExtensionOnly(instance, dest);
+    }
+    private static com.belvora.net.proto.GPCombatPing Read(com.belvora.net.proto.GPCombatPing instance, ProtoBuf.ProtoReader source) {
+        return ReadExtensionOnly(instance, source);
+    }
+    private static void Write(com.belvora.net.proto.GPCombatPong instance, ProtoBuf.ProtoWriter dest) {
+        WriteExtensionOnly(instance, dest);
+    }
+    private static com.belvora.net.proto.GPCombatPong Read(com.belvora.net.proto.GPCombatPong instance, ProtoBuf.ProtoReader source) {
+        return ReadExtensionOnly(instance, source);
+    }
+    private static void Write(com.belvora.net.proto.GPCombatRequest instance, ProtoBuf.ProtoWriter dest) {
+        WriteExtensionOnly(instance, dest);
+    }
+    private static com.belvora.net.proto.GPCombatRequest Read(com.belvora.net.proto.GPCombatRequest instance, ProtoBuf.ProtoReader source) {
+        return ReadExtensionOnly(instance, source);
+    }
+    private static void Write(com.belvora.net.proto.GPCombatSectorResponse instance, ProtoBuf.ProtoWriter dest) {
+        WriteExtensionOnly(instance, dest);
+    }
+    private static com.belvora.net.proto.GPCombatSectorResponse Read(com.belvora.net.proto.GPCombatSectorResponse instance, ProtoBuf.ProtoReader source) {
+        return ReadExtensionOnly(instance, source);
+    }
+    private static void Write(com.belvora.net.proto.GPCombatTestConnection instance, ProtoBuf.ProtoWriter dest) {
+        WriteExtensionOnly(instance, dest);
+    }
+    private static com.belvora.net.proto.GPCombatTestConnection Read(com.belvora.net.proto.GPCombatTestConnection instance, ProtoBuf.ProtoReader source) {
+        return ReadExtensionOnly(instance, source);
+    }
+    private static void Write(com.belvora.net.proto.GPFrameworkApiMessage instance, ProtoBuf.ProtoWriter dest) {
+        WriteExtensionOnly(instance, dest);
+    }
+    private static com.belvora.net.proto.GPFrameworkApiMessage Read(com.belvora.net.proto.GPFrameworkApiMessage instance, ProtoBuf.ProtoReader source) {
+        return ReadExtensionOnly(instance, source);
+    }
+    private static void Write(com.belvora.net.proto.GPFrameworkApiResponse instance, ProtoBuf.ProtoWriter dest) {
+        WriteExtensionOnly(instance, dest);
+    }
+    private static com.belvora.net.proto.GPFrameworkApiResponse Read(com.belvora.net.proto.GPFrameworkApiResponse instance, ProtoBuf.ProtoReader source) {
+        return ReadExtensionOnly(instance, source);
+    }
+    private static void Write(com.belvora.net.proto.GPGameFlagsStatusResponse instance, ProtoBuf.ProtoWriter dest) {
+        WriteExtensionOnly(instance, dest);
+    }
+    private static com.belvora.net.proto.GPGameFlagsStatusResponse Read(com.belvora.net.proto.GPGameFlagsStatusResponse instance, ProtoBuf.ProtoReader source) {
+        return ReadExtensionOnly(instance, source);
+    }
+    private static void Write(com.belvora.net.proto.GPGatewayPing instance, ProtoBuf.ProtoWriter dest) {
+        WriteExtensionOnly(instance, dest);
+    }
+    private static com.belvora.net.proto.GPGatewayPing Read(com.belvora.net.proto.GPGatewayPing instance, ProtoBuf.ProtoReader source) {
+        return ReadExtensionOnly(instance, source);
+    }
+    private static void Write(com.belvora.net.proto.GPGatewayPong instance, ProtoBuf.ProtoWriter dest) {
+        WriteExtensionOnly(instance, dest);
+    }
+    private static com.belvora.net.proto.GPGatewayPong Read(com.belvora.net.proto.GPGatewayPong instance, ProtoBuf.ProtoReader source) {
+        return ReadExtensionOnly(instance, source);
+    }
+    private static void Write(com.belvora.net.proto.GPGetGameFlagsStatusRequest instance, ProtoBuf.ProtoWriter dest) {
+        WriteExtensionOnly(instance, dest);
+    }
+    private static com.belvora.net.proto.GPGetGameFlagsStatusRequest Read(com.belvora.net.proto.GPGetGameFlagsStatusRequest instance, ProtoBuf.ProtoReader source) {
+        return ReadExtensionOnly(instance, source);
+    }
+    private static void Write(com.belvora.net.proto.GPHelloWorld instance, ProtoBuf.ProtoWriter dest) {
+        WriteExtensionOnly(instance, dest);
+    }
+    private static com.belvora.net.proto.GPHelloWorld Read(com.belvora.net.proto.GPHelloWorld instance, ProtoBuf.ProtoReader source) {
+        return ReadExtensionOnly(instance, source);
+    }
+    private static void Write(com.belvora.net.proto.GPHydraMessage instance, ProtoBuf.ProtoWriter dest) {
+        WriteExtensionOnly(instance, dest);
+    }
+    private static com.belvora.net.proto.GPHydraMessage Read(com.belvora.net.proto.GPHydraMessage instance, ProtoBuf.ProtoReader source) {
+        return ReadExtensionOnly(instance, source);
+    }
+    private static void Write(com.belvora.net.proto.GPHydraResponse instance, ProtoBuf.ProtoWriter dest) {
+        WriteExtensionOnly(instance, dest);
+    }
+    private static com.belvora.net.proto.GPHydraResponse Read(com.belvora.net.proto.GPHydraResponse instance, ProtoBuf.ProtoReader source) {
+        return ReadExtensionOnly(instance, source);
+    }
+    private static void Write(com.belvora.net.proto.GPLogGenericEventMessage instance, ProtoBuf.ProtoWriter dest) {
+        WriteExtensionOnly(instance, dest);
+    }
+    private static com.belvora.net.proto.GPLogGenericEventMessage Read(com.belvora.net.proto.GPLogGenericEventMessage instance, ProtoBuf.ProtoReader source) {
+        return ReadExtensionOnly(instance, source);
+    }
+    private static void Write(com.belvora.net.proto.GPPlayerBroadcastLocalisedMessage instance, ProtoBuf.ProtoWriter dest) {
+        WriteExtensionOnly(instance, dest);
+    }
+    private static com.belvora.net.proto.GPPlayerBroadcastLocalisedMessage Read(com.belvora.net.proto.GPPlayerBroadcastLocalisedMessage instance, ProtoBuf.ProtoReader source) {
+        return ReadExtensionOnly(instance, source);
+    }
+    private static void Write(com.belvora.net.proto.GPPlayerBroadcastMessage instance, ProtoBuf.ProtoWriter dest) {
+        WriteExtensionOnly(instance, dest);
+    }
+    private static com.belvora.net.proto.GPPlayerBroadcastMessage Read(com.belvora.net.proto.GPPlayerBroadcastMessage instance, ProtoBuf.ProtoReader source) {
+        return ReadExtensionOnly(instance, source);
+    }
+    private static void Write(com.belvora.net.proto.GPSectorMessage instance, ProtoBuf.ProtoWriter dest) {
+        WriteExtensionOnly(instance, dest);
+    }
+    private static com.belvora.net.proto.GPSectorMessage Read(com.belvora.net.proto.GPSectorMessage instance, ProtoBuf.ProtoReader source) {
+        return ReadExtensionOnly(instance, source);
+    }
+    /// <summary>
+    /// The twin of Read(GPSectorResponse): mapId as an int32 varint under field 1, msg as a string
+    /// under field 2, each only when its Specified flag is set.
+    /// </summary>
+    private static void Write(com.belvora.net.proto.GPSectorResponse instance, ProtoBuf.ProtoWriter dest) {
+        if (instance.GetType() != typeof(com.belvora.net.proto.GPSectorResponse)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.belvora.net.proto.GPSectorResponse), instance.GetType());
+        }
+        if (instance.mapIdSpecified) {
+            int mapId = instance.mapId;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(mapId, dest);
+        }
+        if (instance.msgSpecified) {
+            string msg = instance.msg;
+            if (msg != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteString(msg, dest);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
 }

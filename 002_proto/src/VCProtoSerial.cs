@@ -4,6 +4,487 @@ using System;
 
 public sealed partial class VCProto : TypeModel
 {
+    /// <summary>
+    /// Writes a message that has no known field of its own: the exact-type check, then the fields
+    /// that Read kept as extension data.
+    /// </summary>
+    private static void WriteExtensionOnly<T>(T instance, ProtoWriter dest) where T : IExtensible
+    {
+        if (instance.GetType() != typeof (T))
+            TypeModel.ThrowUnexpectedSubtype(typeof (T), instance.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    }
+
+    /// <summary>
+    /// Reads a message that has no known field: every field goes to extension data, so Write can
+    /// emit it again, and input with no fields still yields a new instance.
+    /// </summary>
+    private static T ReadExtensionOnly<T>(T instance, ProtoReader source) where T : class, IExtensible, new()
+    {
+        while (source.ReadFieldHeader() > 0)
+        {
+            if (instance == null)
+            {
+                instance = new T();
+                ProtoReader.NoteObject((object) instance, source);
+            }
+            source.AppendExtensionData((IExtensible) instance);
+        }
+        if (instance == null)
+        {
+            instance = new T();
+            ProtoReader.NoteObject((object) instance, source);
+        }
+        return instance;
+    }
+
+    private static void Write(global::com.belvora.net.proto.Action instance, ProtoWriter dest)
+    {
+        WriteExtensionOnly(instance, dest);
+    }
+
+    private static global::com.belvora.net.proto.Action Read(global::com.belvora.net.proto.Action instance, ProtoReader source)
+    {
+        return ReadExtensionOnly(instance, source);
+    }
+
+    /// <summary>
+    /// Standalone form, wrapped as field 1. Only the members listed have a wire number, the same
+    /// as their C# value; any other value or number throws.
+    /// </summary>
+    private static void Write(global::com.belvora.net.proto.ActionHandler value, ProtoWriter dest)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        switch (value)
+        {
+        case global::com.belvora.net.proto.ActionHandler.GATEWAY:
+        case global::com.belvora.net.proto.ActionHandler.ATLAS:
+        case global::com.belvora.net.proto.ActionHandler.WC_ATLAS:
+        case global::com.belvora.net.proto.ActionHandler.ATLAS_HEALTH:
+        case global::com.belvora.net.proto.ActionHandler.TOURNAMENT:
+        case global::com.belvora.net.proto.ActionHandler.SHARED_CONFIGS:
+        case global::com.belvora.net.proto.ActionHandler.MASTER:
+        case global::com.belvora.net.proto.ActionHandler.GALACTIC_PIRATES:
+        case global::com.belvora.net.proto.ActionHandler.RAGNAROK:
+        case global::com.belvora.net.proto.ActionHandler.LABYRINTH:
+        case global::com.belvora.net.proto.ActionHandler.DATASTORAGE_SERVICE:
+        case global::com.belvora.net.proto.ActionHandler.UNITYSHIM:
+        case global::com.belvora.net.proto.ActionHandler.ENYO_PROXY_SERVICE:
+            ProtoWriter.WriteInt32((int) value, dest);
+            break;
+        default:
+            ProtoWriter.ThrowEnumException(dest, (object) value);
+            break;
+        }
+    }
+
+    private static global::com.belvora.net.proto.ActionHandler Read(
+      global::com.belvora.net.proto.ActionHandler value,
+      ProtoReader source)
+    {
+        int num = source.ReadInt32();
+        switch (num)
+        {
+        case (int) global::com.belvora.net.proto.ActionHandler.GATEWAY:
+        case (int) global::com.belvora.net.proto.ActionHandler.ATLAS:
+        case (int) global::com.belvora.net.proto.ActionHandler.WC_ATLAS:
+        case (int) global::com.belvora.net.proto.ActionHandler.ATLAS_HEALTH:
+        case (int) global::com.belvora.net.proto.ActionHandler.TOURNAMENT:
+        case (int) global::com.belvora.net.proto.ActionHandler.SHARED_CONFIGS:
+        case (int) global::com.belvora.net.proto.ActionHandler.MASTER:
+        case (int) global::com.belvora.net.proto.ActionHandler.GALACTIC_PIRATES:
+        case (int) global::com.belvora.net.proto.ActionHandler.RAGNAROK:
+        case (int) global::com.belvora.net.proto.ActionHandler.LABYRINTH:
+        case (int) global::com.belvora.net.proto.ActionHandler.DATASTORAGE_SERVICE:
+        case (int) global::com.belvora.net.proto.ActionHandler.UNITYSHIM:
+        case (int) global::com.belvora.net.proto.ActionHandler.ENYO_PROXY_SERVICE:
+            return (global::com.belvora.net.proto.ActionHandler) num;
+        default:
+            source.ThrowEnumException(typeof (global::com.belvora.net.proto.ActionHandler), num);
+            return default (global::com.belvora.net.proto.ActionHandler);
+        }
+    }
+
+    /// <summary>
+    /// Actions has no member, so every value ends in ThrowEnumException (on the way out, after
+    /// the header).
+    /// </summary>
+    private static void Write(global::com.belvora.net.proto.Actions value, ProtoWriter dest)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        ProtoWriter.ThrowEnumException(dest, (object) value);
+    }
+
+    private static global::com.belvora.net.proto.Actions Read(
+      global::com.belvora.net.proto.Actions value,
+      ProtoReader source)
+    {
+        int num = source.ReadInt32();
+        source.ThrowEnumException(typeof (global::com.belvora.net.proto.Actions), num);
+        return default (global::com.belvora.net.proto.Actions);
+    }
+
+    private static void Write(global::com.belvora.net.proto.AuthenticationResponse instance, ProtoWriter dest)
+    {
+        WriteExtensionOnly(instance, dest);
+    }
+
+    private static global::com.belvora.net.proto.AuthenticationResponse Read(global::com.belvora.net.proto.AuthenticationResponse instance, ProtoReader source)
+    {
+        return ReadExtensionOnly(instance, source);
+    }
+
+    /// <summary>
+    /// Standalone form of UserInfo field 8, with the same wire numbers as Write(UserInfo): no
+    /// member has 9. Any other value or number throws.
+    /// </summary>
+    private static void Write(global::com.belvora.net.proto.AuthPlatform value, ProtoWriter dest)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        switch (value)
+        {
+        case global::com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_DEFAULT:
+        case global::com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_GOOGLE:
+        case global::com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_APPLE:
+        case global::com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_FACEBOOK:
+        case global::com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_FACEBOOK_APPREQUEST:
+        case global::com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_FACEBOOK_CANVAS:
+        case global::com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_AMAZON:
+        case global::com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_UBUNTU:
+        case global::com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_QUIBI:
+        case global::com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_FACEBOOK_INSTANTGAMES:
+        case global::com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_V8:
+            ProtoWriter.WriteInt32((int) value, dest);
+            break;
+        default:
+            ProtoWriter.ThrowEnumException(dest, (object) value);
+            break;
+        }
+    }
+
+    private static global::com.belvora.net.proto.AuthPlatform Read(
+      global::com.belvora.net.proto.AuthPlatform value,
+      ProtoReader source)
+    {
+        int num = source.ReadInt32();
+        switch (num)
+        {
+        case (int) global::com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_DEFAULT:
+        case (int) global::com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_GOOGLE:
+        case (int) global::com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_APPLE:
+        case (int) global::com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_FACEBOOK:
+        case (int) global::com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_FACEBOOK_APPREQUEST:
+        case (int) global::com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_FACEBOOK_CANVAS:
+        case (int) global::com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_AMAZON:
+        case (int) global::com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_UBUNTU:
+        case (int) global::com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_QUIBI:
+        case (int) global::com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_FACEBOOK_INSTANTGAMES:
+        case (int) global::com.belvora.net.proto.AuthPlatform.WESERV2_AUTH_V8:
+            return (global::com.belvora.net.proto.AuthPlatform) num;
+        default:
+            source.ThrowEnumException(typeof (global::com.belvora.net.proto.AuthPlatform), num);
+            return default (global::com.belvora.net.proto.AuthPlatform);
+        }
+    }
+
+    private static void Write(global::com.belvora.net.proto.ConnectFunnel instance, ProtoWriter dest)
+    {
+        WriteExtensionOnly(instance, dest);
+    }
+
+    private static global::com.belvora.net.proto.ConnectFunnel Read(global::com.belvora.net.proto.ConnectFunnel instance, ProtoReader source)
+    {
+        return ReadExtensionOnly(instance, source);
+    }
+
+    /// <summary>
+    /// Standalone form of UserInfo field 9, with the same wire numbers 1 to 10 as
+    /// Write(UserInfo).
+    /// </summary>
+    private static void Write(global::com.belvora.net.proto.DevicePlatform value, ProtoWriter dest)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        switch (value)
+        {
+        case global::com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_IPHONE:
+        case global::com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_IPAD:
+        case global::com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_IPHONE_HD:
+        case global::com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_ANDROID:
+        case global::com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_IPHONE_PLUS:
+        case global::com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_IPAD_RETINA:
+        case global::com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_IPHONE_X:
+        case global::com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_IPHONE_LARGE:
+        case global::com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_AMAZON:
+        case global::com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_ANDROID_LARGE_DEVICE:
+            ProtoWriter.WriteInt32((int) value, dest);
+            break;
+        default:
+            ProtoWriter.ThrowEnumException(dest, (object) value);
+            break;
+        }
+    }
+
+    private static global::com.belvora.net.proto.DevicePlatform Read(
+      global::com.belvora.net.proto.DevicePlatform value,
+      ProtoReader source)
+    {
+        int num = source.ReadInt32();
+        switch (num)
+        {
+        case (int) global::com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_IPHONE:
+        case (int) global::com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_IPAD:
+        case (int) global::com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_IPHONE_HD:
+        case (int) global::com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_ANDROID:
+        case (int) global::com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_IPHONE_PLUS:
+        case (int) global::com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_IPAD_RETINA:
+        case (int) global::com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_IPHONE_X:
+        case (int) global::com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_IPHONE_LARGE:
+        case (int) global::com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_AMAZON:
+        case (int) global::com.belvora.net.proto.DevicePlatform.GPDEVICE_PLATFORM_ANDROID_LARGE_DEVICE:
+            return (global::com.belvora.net.proto.DevicePlatform) num;
+        default:
+            source.ThrowEnumException(typeof (global::com.belvora.net.proto.DevicePlatform), num);
+            return default (global::com.belvora.net.proto.DevicePlatform);
+        }
+    }
+
+    /// <summary>
+    /// DeviceTypes has no member, so every value ends in ThrowEnumException (on the way out, after
+    /// the header).
+    /// </summary>
+    private static void Write(global::com.belvora.net.proto.DeviceTypes value, ProtoWriter dest)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        ProtoWriter.ThrowEnumException(dest, (object) value);
+    }
+
+    private static global::com.belvora.net.proto.DeviceTypes Read(
+      global::com.belvora.net.proto.DeviceTypes value,
+      ProtoReader source)
+    {
+        int num = source.ReadInt32();
+        source.ThrowEnumException(typeof (global::com.belvora.net.proto.DeviceTypes), num);
+        return default (global::com.belvora.net.proto.DeviceTypes);
+    }
+
+    private static void Write(global::com.belvora.net.proto.DevInfo instance, ProtoWriter dest)
+    {
+        WriteExtensionOnly(instance, dest);
+    }
+
+    private static global::com.belvora.net.proto.DevInfo Read(global::com.belvora.net.proto.DevInfo instance, ProtoReader source)
+    {
+        return ReadExtensionOnly(instance, source);
+    }
+
+    /// <summary>
+    /// Standalone form of UserInfo field 14, with the same wire numbers 1 to 10 as
+    /// Write(UserInfo).
+    /// </summary>
+    private static void Write(global::com.belvora.net.proto.DistributionPlatform value, ProtoWriter dest)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        switch (value)
+        {
+        case global::com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_ANDROID_GOOGLE:
+        case global::com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_APPLE_STORE:
+        case global::com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_ANDROID_TEEN:
+        case global::com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_APPLE_TEEN:
+        case global::com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_ANDROID_ZHIFUBAO:
+        case global::com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_APPLE_ZHIPUBAO:
+        case global::com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_AMAZON:
+        case global::com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_QUIBI:
+        case global::com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_ANDROID_LARGE:
+        case global::com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_INSTANTGAMES:
+            ProtoWriter.WriteInt32((int) value, dest);
+            break;
+        default:
+            ProtoWriter.ThrowEnumException(dest, (object) value);
+            break;
+        }
+    }
+
+    private static global::com.belvora.net.proto.DistributionPlatform Read(
+      global::com.belvora.net.proto.DistributionPlatform value,
+      ProtoReader source)
+    {
+        int num = source.ReadInt32();
+        switch (num)
+        {
+        case (int) global::com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_ANDROID_GOOGLE:
+        case (int) global::com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_APPLE_STORE:
+        case (int) global::com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_ANDROID_TEEN:
+        case (int) global::com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_APPLE_TEEN:
+        case (int) global::com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_ANDROID_ZHIFUBAO:
+        case (int) global::com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_APPLE_ZHIPUBAO:
+        case (int) global::com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_AMAZON:
+        case (int) global::com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_QUIBI:
+        case (int) global::com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_ANDROID_LARGE:
+        case (int) global::com.belvora.net.proto.DistributionPlatform.GPDISTRIBUTION_PLATFORM_INSTANTGAMES:
+            return (global::com.belvora.net.proto.DistributionPlatform) num;
+        default:
+            source.ThrowEnumException(typeof (global::com.belvora.net.proto.DistributionPlatform), num);
+            return default (global::com.belvora.net.proto.DistributionPlatform);
+        }
+    }
+
+    /// <summary>
+    /// Standalone form of ErrorResponse field 1, with the same wire numbers as that table; 2203
+    /// has no member and throws on the way in.
+    /// </summary>
+    private static void Write(global::com.belvora.net.proto.ErrorCodes value, ProtoWriter dest)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        switch (value)
+        {
+        case global::com.belvora.net.proto.ErrorCodes.PROTOCOL_VERSION_MISMATCH:
+        case global::com.belvora.net.proto.ErrorCodes.AUTH_BAD_FORMAT:
+        case global::com.belvora.net.proto.ErrorCodes.AUTH_BAD_USER_PASSWORD:
+        case global::com.belvora.net.proto.ErrorCodes.AUTH_BANNED:
+        case global::com.belvora.net.proto.ErrorCodes.AUTH_MAX_LOGIN_TIME:
+        case global::com.belvora.net.proto.ErrorCodes.AUTH_INVALID_PLATFORM:
+        case global::com.belvora.net.proto.ErrorCodes.AUTH_INVALID_TOKEN:
+        case global::com.belvora.net.proto.ErrorCodes.AUTH_DUPLICATE_TOKEN:
+        case global::com.belvora.net.proto.ErrorCodes.AUTH_TOKEN_EXPIRED:
+        case global::com.belvora.net.proto.ErrorCodes.AUTH_MAX_CONCURRENT_GAMES:
+        case global::com.belvora.net.proto.ErrorCodes.AUTH_MAX_CONCURRENT_GAME_INSTANCES:
+        case global::com.belvora.net.proto.ErrorCodes.AUTH_INVALID_VERSION:
+        case global::com.belvora.net.proto.ErrorCodes.USER_BAD_FORMAT:
+        case global::com.belvora.net.proto.ErrorCodes.USER_NO_USER:
+        case global::com.belvora.net.proto.ErrorCodes.USER_EXCEPTION:
+        case global::com.belvora.net.proto.ErrorCodes.USER_NO_DEVICE:
+        case global::com.belvora.net.proto.ErrorCodes.USER_NO_ADVERTISER:
+        case global::com.belvora.net.proto.ErrorCodes.USER_NO_EXTERNAL_USER:
+        case global::com.belvora.net.proto.ErrorCodes.USER_DUP_DEVICE:
+        case global::com.belvora.net.proto.ErrorCodes.USER_DUP_ADVERTISER:
+        case global::com.belvora.net.proto.ErrorCodes.USER_DUP_EXTERNAL_USER:
+        case global::com.belvora.net.proto.ErrorCodes.USER_BAD_DEVICE_FORMAT:
+        case global::com.belvora.net.proto.ErrorCodes.USER_BAD_ADVERTISER_FORMAT:
+        case global::com.belvora.net.proto.ErrorCodes.USER_BAD_EXTERNAL_USER_FORMAT:
+        case global::com.belvora.net.proto.ErrorCodes.USER_BAD_USER:
+        case global::com.belvora.net.proto.ErrorCodes.USER_SUSPENDED:
+        case global::com.belvora.net.proto.ErrorCodes.USER_NOT_MIGRATION_SOURCE:
+        case global::com.belvora.net.proto.ErrorCodes.USER_NOT_HARDWARE_ACCOUNT:
+        case global::com.belvora.net.proto.ErrorCodes.USER_HW_ACCOUNT_UPDATE_FAILED:
+        case global::com.belvora.net.proto.ErrorCodes.USER_NO_VERSION_INFO:
+        case global::com.belvora.net.proto.ErrorCodes.USER_NO_EXTENSION_DISPATCHER:
+        case global::com.belvora.net.proto.ErrorCodes.GAME_GENERIC:
+        case global::com.belvora.net.proto.ErrorCodes.GAME_JOIN_WRONG_PHASE:
+        case global::com.belvora.net.proto.ErrorCodes.GAME_JOIN_AT_CAPACITY:
+        case global::com.belvora.net.proto.ErrorCodes.GAME_JOIN_BANNED:
+        case global::com.belvora.net.proto.ErrorCodes.GAME_CREATION_MAX_GAMES:
+        case global::com.belvora.net.proto.ErrorCodes.GAME_CREATION_NO_TICKETS:
+        case global::com.belvora.net.proto.ErrorCodes.GAME_ALREADY_IN_GAME:
+        case global::com.belvora.net.proto.ErrorCodes.GAME_SHUTDOWN:
+        case global::com.belvora.net.proto.ErrorCodes.CHAT_GENERIC:
+        case global::com.belvora.net.proto.ErrorCodes.CHAT_CREATOR_PRIVILEGES_FAILURE:
+        case global::com.belvora.net.proto.ErrorCodes.CHAT_CHANNEL_NOT_FOUND:
+        case global::com.belvora.net.proto.ErrorCodes.CHAT_PERMISSIONS_GENERIC:
+        case global::com.belvora.net.proto.ErrorCodes.GENERIC_FAILURE:
+        case global::com.belvora.net.proto.ErrorCodes.GENERAL_BAD_REQUEST:
+        case global::com.belvora.net.proto.ErrorCodes.GENERAL_BAD_SERVER_RESPONSE:
+        case global::com.belvora.net.proto.ErrorCodes.GENERAL_SERVER_ERROR:
+        case global::com.belvora.net.proto.ErrorCodes.GENERAL_NO_CLOUD_DEVICE_FOUND:
+        case global::com.belvora.net.proto.ErrorCodes.GENERAL_MAX_CONNECTIONS:
+        case global::com.belvora.net.proto.ErrorCodes.GENERAL_DATABASE_ERROR:
+        case global::com.belvora.net.proto.ErrorCodes.GENERAL_CACHE_ERROR:
+        case global::com.belvora.net.proto.ErrorCodes.GENERAL_BAD_GPR_REQUEST:
+        case global::com.belvora.net.proto.ErrorCodes.GENERAL_VERIFICATION_FAILED:
+        case global::com.belvora.net.proto.ErrorCodes.CODA_CACHE_ERROR:
+        case global::com.belvora.net.proto.ErrorCodes.CODA_API_UNVERIFIED:
+        case global::com.belvora.net.proto.ErrorCodes.CODA_DESERIALIZATION_ERROR:
+        case global::com.belvora.net.proto.ErrorCodes.CODA_NOT_AUTHORIZED:
+        case global::com.belvora.net.proto.ErrorCodes.CODA_SERVICE_REPLY_ERROR:
+        case global::com.belvora.net.proto.ErrorCodes.CODA_NO_ACTIVE_SESSION:
+        case global::com.belvora.net.proto.ErrorCodes.CODA_NO_SERVICE_FOR_MESSAGE:
+        case global::com.belvora.net.proto.ErrorCodes.CODA_BAD_CLIENT_REQUEST:
+        case global::com.belvora.net.proto.ErrorCodes.CODA_SERVICE_DISABLED:
+        case global::com.belvora.net.proto.ErrorCodes.UNKNOWN_MESSAGE:
+            ProtoWriter.WriteInt32((int) value, dest);
+            break;
+        default:
+            ProtoWriter.ThrowEnumException(dest, (object) value);
+            break;
+        }
+    }
+
+    private static global::com.belvora.net.proto.ErrorCodes Read(
+      global::com.belvora.net.proto.ErrorCodes value,
+      ProtoReader source)
+    {
+        int num = source.ReadInt32();
+        switch (num)
+        {
+        case (int) global::com.belvora.net.proto.ErrorCodes.PROTOCOL_VERSION_MISMATCH:
+        case (int) global::com.belvora.net.proto.ErrorCodes.AUTH_BAD_FORMAT:
+        case (int) global::com.belvora.net.proto.ErrorCodes.AUTH_BAD_USER_PASSWORD:
+        case (int) global::com.belvora.net.proto.ErrorCodes.AUTH_BANNED:
+        case (int) global::com.belvora.net.proto.ErrorCodes.AUTH_MAX_LOGIN_TIME:
+        case (int) global::com.belvora.net.proto.ErrorCodes.AUTH_INVALID_PLATFORM:
+        case (int) global::com.belvora.net.proto.ErrorCodes.AUTH_INVALID_TOKEN:
+        case (int) global::com.belvora.net.proto.ErrorCodes.AUTH_DUPLICATE_TOKEN:
+        case (int) global::com.belvora.net.proto.ErrorCodes.AUTH_TOKEN_EXPIRED:
+        case (int) global::com.belvora.net.proto.ErrorCodes.AUTH_MAX_CONCURRENT_GAMES:
+        case (int) global::com.belvora.net.proto.ErrorCodes.AUTH_MAX_CONCURRENT_GAME_INSTANCES:
+        case (int) global::com.belvora.net.proto.ErrorCodes.AUTH_INVALID_VERSION:
+        case (int) global::com.belvora.net.proto.ErrorCodes.USER_BAD_FORMAT:
+        case (int) global::com.belvora.net.proto.ErrorCodes.USER_NO_USER:
+        case (int) global::com.belvora.net.proto.ErrorCodes.USER_EXCEPTION:
+        case (int) global::com.belvora.net.proto.ErrorCodes.USER_NO_DEVICE:
+        case (int) global::com.belvora.net.proto.ErrorCodes.USER_NO_ADVERTISER:
+        case (int) global::com.belvora.net.proto.ErrorCodes.USER_NO_EXTERNAL_USER:
+        case (int) global::com.belvora.net.proto.ErrorCodes.USER_DUP_DEVICE:
+        case (int) global::com.belvora.net.proto.ErrorCodes.USER_DUP_ADVERTISER:
+        case (int) global::com.belvora.net.proto.ErrorCodes.USER_DUP_EXTERNAL_USER:
+        case (int) global::com.belvora.net.proto.ErrorCodes.USER_BAD_DEVICE_FORMAT:
+        case (int) global::com.belvora.net.proto.ErrorCodes.USER_BAD_ADVERTISER_FORMAT:
+        case (int) global::com.belvora.net.proto.ErrorCodes.USER_BAD_EXTERNAL_USER_FORMAT:
+        case (int) global::com.belvora.net.proto.ErrorCodes.USER_BAD_USER:
+        case (int) global::com.belvora.net.proto.ErrorCodes.USER_SUSPENDED:
+        case (int) global::com.belvora.net.proto.ErrorCodes.USER_NOT_MIGRATION_SOURCE:
+        case (int) global::com.belvora.net.proto.ErrorCodes.USER_NOT_HARDWARE_ACCOUNT:
+        case (int) global::com.belvora.net.proto.ErrorCodes.USER_HW_ACCOUNT_UPDATE_FAILED:
+        case (int) global::com.belvora.net.proto.ErrorCodes.USER_NO_VERSION_INFO:
+        case (int) global::com.belvora.net.proto.ErrorCodes.USER_NO_EXTENSION_DISPATCHER:
+        case (int) global::com.belvora.net.proto.ErrorCodes.GAME_GENERIC:
+        case (int) global::com.belvora.net.proto.ErrorCodes.GAME_JOIN_WRONG_PHASE:
+        case (int) global::com.belvora.net.proto.ErrorCodes.GAME_JOIN_AT_CAPACITY:
+        case (int) global::com.belvora.net.proto.ErrorCodes.GAME_JOIN_BANNED:
+        case (int) global::com.belvora.net.proto.ErrorCodes.GAME_CREATION_MAX_GAMES:
+        case (int) global::com.belvora.net.proto.ErrorCodes.GAME_CREATION_NO_TICKETS:
+        case (int) global::com.belvora.net.proto.ErrorCodes.GAME_ALREADY_IN_GAME:
+        case (int) global::com.belvora.net.proto.ErrorCodes.GAME_SHUTDOWN:
+        case (int) global::com.belvora.net.proto.ErrorCodes.CHAT_GENERIC:
+        case (int) global::com.belvora.net.proto.ErrorCodes.CHAT_CREATOR_PRIVILEGES_FAILURE:
+        case (int) global::com.belvora.net.proto.ErrorCodes.CHAT_CHANNEL_NOT_FOUND:
+        case (int) global::com.belvora.net.proto.ErrorCodes.CHAT_PERMISSIONS_GENERIC:
+        case (int) global::com.belvora.net.proto.ErrorCodes.GENERIC_FAILURE:
+        case (int) global::com.belvora.net.proto.ErrorCodes.GENERAL_BAD_REQUEST:
+        case (int) global::com.belvora.net.proto.ErrorCodes.GENERAL_BAD_SERVER_RESPONSE:
+        case (int) global::com.belvora.net.proto.ErrorCodes.GENERAL_SERVER_ERROR:
+        case (int) global::com.belvora.net.proto.ErrorCodes.GENERAL_NO_CLOUD_DEVICE_FOUND:
+        case (int) global::com.belvora.net.proto.ErrorCodes.GENERAL_MAX_CONNECTIONS:
+        case (int) global::com.belvora.net.proto.ErrorCodes.GENERAL_DATABASE_ERROR:
+        case (int) global::com.belvora.net.proto.ErrorCodes.GENERAL_CACHE_ERROR:
+        case (int) global::com.belvora.net.proto.ErrorCodes.GENERAL_BAD_GPR_REQUEST:
+        case (int) global::com.belvora.net.proto.ErrorCodes.GENERAL_VERIFICATION_FAILED:
+        case (int) global::com.belvora.net.proto.ErrorCodes.CODA_CACHE_ERROR:
+        case (int) global::com.belvora.net.proto.ErrorCodes.CODA_API_UNVERIFIED:
+        case (int) global::com.belvora.net.proto.ErrorCodes.CODA_DESERIALIZATION_ERROR:
+        case (int) global::com.belvora.net.proto.ErrorCodes.CODA_NOT_AUTHORIZED:
+        case (int) global::com.belvora.net.proto.ErrorCodes.CODA_SERVICE_REPLY_ERROR:
+        case (int) global::com.belvora.net.proto.ErrorCodes.CODA_NO_ACTIVE_SESSION:
+        case (int) global::com.belvora.net.proto.ErrorCodes.CODA_NO_SERVICE_FOR_MESSAGE:
+        case (int) global::com.belvora.net.proto.ErrorCodes.CODA_BAD_CLIENT_REQUEST:
+        case (int) global::com.belvora.net.proto.ErrorCodes.CODA_SERVICE_DISABLED:
+        case (int) global::com.belvora.net.proto.ErrorCodes.UNKNOWN_MESSAGE:
+            return (global::com.belvora.net.proto.ErrorCodes) num;
+        default:
+            source.ThrowEnumException(typeof (global::com.belvora.net.proto.ErrorCodes), num);
+            return default (global::com.belvora.net.proto.ErrorCodes);
+        }
+    }
+
     private static void Write(global::com.belvora.net.proto.ErrorResponse instance, ProtoWriter dest)
     {
         // Only the exact type is accepted. A subclass would carry members this writer never emits,

@@ -10,6 +10,7 @@ public sealed partial class VCProto : ProtoBuf.Meta.TypeModel
         int index;
         return knownTypes.TryGetValue(key, out index) ? index : -1;
     }
+
     /// <summary>
     /// Runs once, before the first instance of VCProto is created or any static member is used, so
     /// knownTypes is filled before any Serialize or Deserialize call can run.

@@ -10,8 +10,6 @@ using Xunit;
 /// </summary>
 public class JobTests
 {
-    private static string Hex(byte[] bytes) => BitConverter.ToString(bytes);
-
     [Fact]
     public void GatewayMessages()
     {
@@ -19,12 +17,12 @@ public class JobTests
         Assert.Equal("pong", Wire.RoundTrip(new GPBaseResponse { msg = "pong", msgSpecified = true }).msg);
 
         var generic = Wire.Write(new GenericResponse { success = true, successSpecified = true, message = "ok", messageSpecified = true });
-        Assert.Equal("08-01-12-02-6F-6B", Hex(generic));
+        Assert.Equal("08-01-12-02-6F-6B", Wire.Hex(generic));
         var genericBack = Wire.Read<GenericResponse>(generic);
         Assert.Equal((true, "ok"), (genericBack.success, genericBack.message));
 
         var error = Wire.Write(new ErrorResponse { errorCode = ErrorCodes.AUTH_BANNED, errorCodeSpecified = true, errorMessage = "banned", errorMessageSpecified = true });
-        Assert.StartsWith("08-B6-10-12-06", Hex(error));
+        Assert.StartsWith("08-B6-10-12-06", Wire.Hex(error));
         var errorBack = Wire.Read<ErrorResponse>(error);
         Assert.Equal((ErrorCodes.AUTH_BANNED, "banned"), (errorBack.errorCode, errorBack.errorMessage));
     }
@@ -49,7 +47,7 @@ public class JobTests
         var bytes = Wire.Write(info);
         var back = Wire.Read<UserInfo>(bytes);
 
-        Assert.Contains("40-0A-48-06", Hex(bytes));
+        Assert.Contains("40-0A-48-06", Wire.Hex(bytes));
         Assert.Equal((AuthPlatform.WESERV2_AUTH_FACEBOOK_INSTANTGAMES, DevicePlatform.GPDEVICE_PLATFORM_IPAD_RETINA, DistributionPlatform.GPDISTRIBUTION_PLATFORM_INSTANTGAMES),
             (back.authPlatform, back.devicePlatform, back.distributionPlatform));
         Assert.Equal(("token", "abc", "127.0.0.1", "t1", "unity", "1.2.3", "cn"),
@@ -87,7 +85,7 @@ public class JobTests
         var bytes = Wire.Write(message);
         var back = Wire.Read<GPCombatMessage>(bytes);
 
-        Assert.Contains("58-AC-02", Hex(bytes));
+        Assert.Contains("58-AC-02", Wire.Hex(bytes));
         var created = back.createBattleRequest;
         Assert.Equal(("b-17", -4, 99, "night"), (created.battleId, created.mapId, created.battleToken, created.metaVisual));
         Assert.Equal(("p1", "p2", "h1", "h2", "f1", "f2"), (created.p1, created.p2, created.h1, created.h2, created.f1, created.f2));
@@ -111,7 +109,7 @@ public class JobTests
         });
         var back = Wire.Read<GPServerBroadcastMessage>(bytes);
 
-        Assert.StartsWith("08-08-12", Hex(bytes));
+        Assert.StartsWith("08-08-12", Wire.Hex(bytes));
         Assert.Equal((GPServerBroadcastMessageType.S2C_MESSAGE_SILENCE, "2026-12-14T10:00:00Z"), (back.type, back.scheduledDateTime));
     }
 
@@ -285,7 +283,7 @@ public class JobTests
         var bytes = Wire.Write(command);
         var back = Wire.Read<Command>(bytes);
 
-        Assert.Contains("B2-04", Hex(bytes));
+        Assert.Contains("B2-04", Wire.Hex(bytes));
         Assert.Equal(new[] { 1, 2, 3, 4, 5 }, back.unitCommands.Select(u => u.unit));
         var move = back.unitCommands[0].move;
         Assert.Equal((12.5f, -3f, 1.25f, true), (move.x, move.y, move.direction, move.strafe));
@@ -316,7 +314,7 @@ public class JobTests
         Assert.Equal((6u, -1, 2u, 1u, 33u), (message.ping.pingNum, message.ping.lastFrameNum, message.ping.skipped, message.ping.outOfOrder, message.ping.maxUpdateDeltaTime));
 
         var handshake = Wire.Write(new UDPhandshakeResponse { testpacket = 0, testpacketSpecified = true });
-        Assert.Equal("08-00", Hex(handshake));
+        Assert.Equal("08-00", Wire.Hex(handshake));
         Assert.True(Wire.Read<UDPhandshakeResponse>(handshake).testpacketSpecified);
 
         Assert.Equal(3000u, Wire.RoundTrip(new PingPong { id = 3000, idSpecified = true }).id);

@@ -20,8 +20,6 @@ public class RuleTests
     {
     }
 
-    private static string Hex(byte[] bytes) => BitConverter.ToString(bytes);
-
     [Fact]
     public void UnknownFieldsSurviveReadAndWrite()
     {
@@ -31,7 +29,7 @@ public class RuleTests
         var message = Wire.Read<GPCombatMessage>(bytes);
 
         Assert.NotNull(message.ping);
-        Assert.Equal(Hex(bytes), Hex(Wire.Write(message)));
+        Assert.Equal(Wire.Hex(bytes), Wire.Hex(Wire.Write(message)));
     }
 
     [Fact]
@@ -41,7 +39,7 @@ public class RuleTests
 
         var back = Wire.Read<Connect>(bytes);
 
-        Assert.Equal("12-01-62", Hex(bytes));
+        Assert.Equal("12-01-62", Wire.Hex(bytes));
         Assert.False(back.userIdSpecified || back.isSpectatorSpecified);
         Assert.Equal((0, false, "b"), (back.userId, back.isSpectator, back.battleId));
     }
@@ -66,11 +64,11 @@ public class RuleTests
     [Fact]
     public void StandaloneEnumsAsRootValues()
     {
-        Assert.Equal("08-0D", Hex(Wire.Write(ActionHandler.ENYO_PROXY_SERVICE)));
+        Assert.Equal("08-0D", Wire.Hex(Wire.Write(ActionHandler.ENYO_PROXY_SERVICE)));
         Assert.Equal(ActionHandler.ENYO_PROXY_SERVICE, Wire.Read<ActionHandler>(new byte[] { 0x08, 0x0D }));
 
         var call = Wire.Write(GPActions.CALL_FUNCTION);
-        Assert.Equal("08-04", Hex(call));
+        Assert.Equal("08-04", Wire.Hex(call));
         Assert.Equal(GPActions.CALL_FUNCTION, Wire.Read<GPActions>(call));
     }
 

@@ -25,4 +25,6 @@ internal static class Wire
     }
 
     public static T RoundTrip<T>(T value) => Read<T>(Write(value));
+
+    public static string Hex(byte[] bytes) => System.BitConverter.ToString(bytes);
 }

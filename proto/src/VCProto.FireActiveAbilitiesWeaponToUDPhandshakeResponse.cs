@@ -2,8 +2,6 @@ using game.combat.comms;
 using game.combat.comms.client;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using System;
-using System.Runtime.CompilerServices;
 
 public sealed partial class VCProto : TypeModel
 {
@@ -34,9 +32,8 @@ public sealed partial class VCProto : TypeModel
 								// round trip.
 								if (message == null)
 								{
-									FireActiveAbilitiesWeapon fireActiveAbilitiesWeapon = new FireActiveAbilitiesWeapon();
-									ProtoReader.NoteObject(fireActiveAbilitiesWeapon, reader);
-									message = fireActiveAbilitiesWeapon;
+									message = new FireActiveAbilitiesWeapon();
+									ProtoReader.NoteObject(message, reader);
 								}
 								reader.AppendExtensionData(message);
 							}
@@ -44,9 +41,8 @@ public sealed partial class VCProto : TypeModel
 							{
 								if (message == null)
 								{
-									FireActiveAbilitiesWeapon fireActiveAbilitiesWeapon2 = new FireActiveAbilitiesWeapon();
-									ProtoReader.NoteObject(fireActiveAbilitiesWeapon2, reader);
-									message = fireActiveAbilitiesWeapon2;
+									message = new FireActiveAbilitiesWeapon();
+									ProtoReader.NoteObject(message, reader);
 								}
 								int target = reader.ReadInt32();
 								message.target = target;
@@ -59,9 +55,8 @@ public sealed partial class VCProto : TypeModel
 						{
 							if (message == null)
 							{
-								FireActiveAbilitiesWeapon fireActiveAbilitiesWeapon3 = new FireActiveAbilitiesWeapon();
-								ProtoReader.NoteObject(fireActiveAbilitiesWeapon3, reader);
-								message = fireActiveAbilitiesWeapon3;
+								message = new FireActiveAbilitiesWeapon();
+								ProtoReader.NoteObject(message, reader);
 							}
 							float direction = reader.ReadSingle();
 							message.direction = direction;
@@ -72,9 +67,8 @@ public sealed partial class VCProto : TypeModel
 					{
 						if (message == null)
 						{
-							FireActiveAbilitiesWeapon fireActiveAbilitiesWeapon4 = new FireActiveAbilitiesWeapon();
-							ProtoReader.NoteObject(fireActiveAbilitiesWeapon4, reader);
-							message = fireActiveAbilitiesWeapon4;
+							message = new FireActiveAbilitiesWeapon();
+							ProtoReader.NoteObject(message, reader);
 						}
 						float posY = reader.ReadSingle();
 						message.posY = posY;
@@ -85,9 +79,8 @@ public sealed partial class VCProto : TypeModel
 				{
 					if (message == null)
 					{
-						FireActiveAbilitiesWeapon fireActiveAbilitiesWeapon5 = new FireActiveAbilitiesWeapon();
-						ProtoReader.NoteObject(fireActiveAbilitiesWeapon5, reader);
-						message = fireActiveAbilitiesWeapon5;
+						message = new FireActiveAbilitiesWeapon();
+						ProtoReader.NoteObject(message, reader);
 					}
 					float posX = reader.ReadSingle();
 					message.posX = posX;
@@ -98,9 +91,8 @@ public sealed partial class VCProto : TypeModel
 			{
 				if (message == null)
 				{
-					FireActiveAbilitiesWeapon fireActiveAbilitiesWeapon6 = new FireActiveAbilitiesWeapon();
-					ProtoReader.NoteObject(fireActiveAbilitiesWeapon6, reader);
-					message = fireActiveAbilitiesWeapon6;
+					message = new FireActiveAbilitiesWeapon();
+					ProtoReader.NoteObject(message, reader);
 				}
 				uint slotInd = reader.ReadUInt32();
 				message.slotInd = slotInd;
@@ -111,9 +103,8 @@ public sealed partial class VCProto : TypeModel
 		// a fresh instance rather than null.
 		if (message == null)
 		{
-			FireActiveAbilitiesWeapon fireActiveAbilitiesWeapon7 = new FireActiveAbilitiesWeapon();
-			ProtoReader.NoteObject(fireActiveAbilitiesWeapon7, reader);
-			message = fireActiveAbilitiesWeapon7;
+			message = new FireActiveAbilitiesWeapon();
+			ProtoReader.NoteObject(message, reader);
 		}
 		return message;
 	}
@@ -147,9 +138,8 @@ public sealed partial class VCProto : TypeModel
 			{
 				if (message == null)
 				{
-					FireAtWillActive fireAtWillActive = new FireAtWillActive();
-					ProtoReader.NoteObject(fireAtWillActive, reader);
-					message = fireAtWillActive;
+					message = new FireAtWillActive();
+					ProtoReader.NoteObject(message, reader);
 				}
 				reader.AppendExtensionData(message);
 			}
@@ -157,9 +147,8 @@ public sealed partial class VCProto : TypeModel
 			{
 				if (message == null)
 				{
-					FireAtWillActive fireAtWillActive2 = new FireAtWillActive();
-					ProtoReader.NoteObject(fireAtWillActive2, reader);
-					message = fireAtWillActive2;
+					message = new FireAtWillActive();
+					ProtoReader.NoteObject(message, reader);
 				}
 				bool on = reader.ReadBoolean();
 				message.on = on;
@@ -168,9 +157,8 @@ public sealed partial class VCProto : TypeModel
 		}
 		if (message == null)
 		{
-			FireAtWillActive fireAtWillActive3 = new FireAtWillActive();
-			ProtoReader.NoteObject(fireAtWillActive3, reader);
-			message = fireAtWillActive3;
+			message = new FireAtWillActive();
+			ProtoReader.NoteObject(message, reader);
 		}
 		return message;
 	}
@@ -199,9 +187,8 @@ public sealed partial class VCProto : TypeModel
 			{
 				if (message == null)
 				{
-					GroupIndex groupIndex = new GroupIndex();
-					ProtoReader.NoteObject(groupIndex, reader);
-					message = groupIndex;
+					message = new GroupIndex();
+					ProtoReader.NoteObject(message, reader);
 				}
 				reader.AppendExtensionData(message);
 			}
@@ -209,9 +196,8 @@ public sealed partial class VCProto : TypeModel
 			{
 				if (message == null)
 				{
-					GroupIndex groupIndex2 = new GroupIndex();
-					ProtoReader.NoteObject(groupIndex2, reader);
-					message = groupIndex2;
+					message = new GroupIndex();
+					ProtoReader.NoteObject(message, reader);
 				}
 				uint index = reader.ReadUInt32();
 				message.index = index;
@@ -220,9 +206,8 @@ public sealed partial class VCProto : TypeModel
 		}
 		if (message == null)
 		{
-			GroupIndex groupIndex3 = new GroupIndex();
-			ProtoReader.NoteObject(groupIndex3, reader);
-			message = groupIndex3;
+			message = new GroupIndex();
+			ProtoReader.NoteObject(message, reader);
 		}
 		return message;
 	}
@@ -244,17 +229,15 @@ public sealed partial class VCProto : TypeModel
 			// LeaveBattle has no known fields, so every incoming field is kept as extension data.
 			if (message == null)
 			{
-				LeaveBattle leaveBattle = new LeaveBattle();
-				ProtoReader.NoteObject(leaveBattle, reader);
-				message = leaveBattle;
+				message = new LeaveBattle();
+				ProtoReader.NoteObject(message, reader);
 			}
 			reader.AppendExtensionData(message);
 		}
 		if (message == null)
 		{
-			LeaveBattle leaveBattle2 = new LeaveBattle();
-			ProtoReader.NoteObject(leaveBattle2, reader);
-			message = leaveBattle2;
+			message = new LeaveBattle();
+			ProtoReader.NoteObject(message, reader);
 		}
 		return message;
 	}
@@ -285,9 +268,8 @@ public sealed partial class VCProto : TypeModel
 			{
 				if (message == null)
 				{
-					MaxDamage maxDamage = new MaxDamage();
-					ProtoReader.NoteObject(maxDamage, reader);
-					message = maxDamage;
+					message = new MaxDamage();
+					ProtoReader.NoteObject(message, reader);
 				}
 				reader.AppendExtensionData(message);
 			}
@@ -295,9 +277,8 @@ public sealed partial class VCProto : TypeModel
 			{
 				if (message == null)
 				{
-					MaxDamage maxDamage2 = new MaxDamage();
-					ProtoReader.NoteObject(maxDamage2, reader);
-					message = maxDamage2;
+					message = new MaxDamage();
+					ProtoReader.NoteObject(message, reader);
 				}
 				float damage = reader.ReadSingle();
 				message.damage = damage;
@@ -306,9 +287,8 @@ public sealed partial class VCProto : TypeModel
 		}
 		if (message == null)
 		{
-			MaxDamage maxDamage3 = new MaxDamage();
-			ProtoReader.NoteObject(maxDamage3, reader);
-			message = maxDamage3;
+			message = new MaxDamage();
+			ProtoReader.NoteObject(message, reader);
 		}
 		return message;
 	}
@@ -374,9 +354,8 @@ public sealed partial class VCProto : TypeModel
 							{
 								if (message == null)
 								{
-									Move move = new Move();
-									ProtoReader.NoteObject(move, reader);
-									message = move;
+									message = new Move();
+									ProtoReader.NoteObject(message, reader);
 								}
 								reader.AppendExtensionData(message);
 							}
@@ -384,9 +363,8 @@ public sealed partial class VCProto : TypeModel
 							{
 								if (message == null)
 								{
-									Move move2 = new Move();
-									ProtoReader.NoteObject(move2, reader);
-									message = move2;
+									message = new Move();
+									ProtoReader.NoteObject(message, reader);
 								}
 								float y = reader.ReadSingle();
 								message.y = y;
@@ -397,9 +375,8 @@ public sealed partial class VCProto : TypeModel
 						{
 							if (message == null)
 							{
-								Move move3 = new Move();
-								ProtoReader.NoteObject(move3, reader);
-								message = move3;
+								message = new Move();
+								ProtoReader.NoteObject(message, reader);
 							}
 							float x = reader.ReadSingle();
 							message.x = x;
@@ -410,9 +387,8 @@ public sealed partial class VCProto : TypeModel
 					{
 						if (message == null)
 						{
-							Move move4 = new Move();
-							ProtoReader.NoteObject(move4, reader);
-							message = move4;
+							message = new Move();
+							ProtoReader.NoteObject(message, reader);
 						}
 						bool strafe = reader.ReadBoolean();
 						message.strafe = strafe;
@@ -423,9 +399,8 @@ public sealed partial class VCProto : TypeModel
 				{
 					if (message == null)
 					{
-						Move move5 = new Move();
-						ProtoReader.NoteObject(move5, reader);
-						message = move5;
+						message = new Move();
+						ProtoReader.NoteObject(message, reader);
 					}
 					float direction = reader.ReadSingle();
 					message.direction = direction;
@@ -436,30 +411,27 @@ public sealed partial class VCProto : TypeModel
 			{
 				if (message == null)
 				{
-					Move move6 = new Move();
-					ProtoReader.NoteObject(move6, reader);
-					message = move6;
+					message = new Move();
+					ProtoReader.NoteObject(message, reader);
 				}
 				// The existing Coord is passed in, so a repeated field 1 merges into the same
 				// instance instead of replacing it.
 				Coord pos_obsolete = message.pos_obsolete;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				Coord coord = Read(pos_obsolete, reader);
+				pos_obsolete = Read(pos_obsolete, reader);
 				ProtoReader.EndSubItem(token, reader);
-				Coord coord2 = coord;
 				// The field is assigned only when Read returned an object, so a present Coord is
 				// never cleared.
-				if (coord2 != null)
+				if (pos_obsolete != null)
 				{
-					message.pos_obsolete = coord2;
+					message.pos_obsolete = pos_obsolete;
 				}
 			}
 		}
 		if (message == null)
 		{
-			Move move7 = new Move();
-			ProtoReader.NoteObject(move7, reader);
-			message = move7;
+			message = new Move();
+			ProtoReader.NoteObject(message, reader);
 		}
 		return message;
 	}
@@ -490,9 +462,8 @@ public sealed partial class VCProto : TypeModel
 			{
 				if (message == null)
 				{
-					PrimaryTarget primaryTarget = new PrimaryTarget();
-					ProtoReader.NoteObject(primaryTarget, reader);
-					message = primaryTarget;
+					message = new PrimaryTarget();
+					ProtoReader.NoteObject(message, reader);
 				}
 				reader.AppendExtensionData(message);
 			}
@@ -500,9 +471,8 @@ public sealed partial class VCProto : TypeModel
 			{
 				if (message == null)
 				{
-					PrimaryTarget primaryTarget2 = new PrimaryTarget();
-					ProtoReader.NoteObject(primaryTarget2, reader);
-					message = primaryTarget2;
+					message = new PrimaryTarget();
+					ProtoReader.NoteObject(message, reader);
 				}
 				int target = reader.ReadInt32();
 				message.target = target;
@@ -511,9 +481,8 @@ public sealed partial class VCProto : TypeModel
 		}
 		if (message == null)
 		{
-			PrimaryTarget primaryTarget3 = new PrimaryTarget();
-			ProtoReader.NoteObject(primaryTarget3, reader);
-			message = primaryTarget3;
+			message = new PrimaryTarget();
+			ProtoReader.NoteObject(message, reader);
 		}
 		return message;
 	}
@@ -542,9 +511,8 @@ public sealed partial class VCProto : TypeModel
 			{
 				if (message == null)
 				{
-					ResumeScript resumeScript = new ResumeScript();
-					ProtoReader.NoteObject(resumeScript, reader);
-					message = resumeScript;
+					message = new ResumeScript();
+					ProtoReader.NoteObject(message, reader);
 				}
 				reader.AppendExtensionData(message);
 			}
@@ -552,9 +520,8 @@ public sealed partial class VCProto : TypeModel
 			{
 				if (message == null)
 				{
-					ResumeScript resumeScript2 = new ResumeScript();
-					ProtoReader.NoteObject(resumeScript2, reader);
-					message = resumeScript2;
+					message = new ResumeScript();
+					ProtoReader.NoteObject(message, reader);
 				}
 				int id = reader.ReadInt32();
 				message.id = id;
@@ -563,9 +530,8 @@ public sealed partial class VCProto : TypeModel
 		}
 		if (message == null)
 		{
-			ResumeScript resumeScript3 = new ResumeScript();
-			ProtoReader.NoteObject(resumeScript3, reader);
-			message = resumeScript3;
+			message = new ResumeScript();
+			ProtoReader.NoteObject(message, reader);
 		}
 		return message;
 	}
@@ -595,9 +561,8 @@ public sealed partial class VCProto : TypeModel
 			{
 				if (message == null)
 				{
-					SetWaitTime setWaitTime = new SetWaitTime();
-					ProtoReader.NoteObject(setWaitTime, reader);
-					message = setWaitTime;
+					message = new SetWaitTime();
+					ProtoReader.NoteObject(message, reader);
 				}
 				reader.AppendExtensionData(message);
 			}
@@ -605,9 +570,8 @@ public sealed partial class VCProto : TypeModel
 			{
 				if (message == null)
 				{
-					SetWaitTime setWaitTime2 = new SetWaitTime();
-					ProtoReader.NoteObject(setWaitTime2, reader);
-					message = setWaitTime2;
+					message = new SetWaitTime();
+					ProtoReader.NoteObject(message, reader);
 				}
 				uint time = reader.ReadUInt32();
 				message.time = time;
@@ -616,9 +580,8 @@ public sealed partial class VCProto : TypeModel
 		}
 		if (message == null)
 		{
-			SetWaitTime setWaitTime3 = new SetWaitTime();
-			ProtoReader.NoteObject(setWaitTime3, reader);
-			message = setWaitTime3;
+			message = new SetWaitTime();
+			ProtoReader.NoteObject(message, reader);
 		}
 		return message;
 	}
@@ -640,9 +603,9 @@ public sealed partial class VCProto : TypeModel
 		if (message.resumeScript != null)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			SubItemToken token2 = ProtoWriter.StartSubItem(message.resumeScript, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(message.resumeScript, writer);
 			Write(message.resumeScript, writer);
-			ProtoWriter.EndSubItem(token2, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		ProtoWriter.AppendExtensionData(message, writer);
 	}
@@ -658,9 +621,8 @@ public sealed partial class VCProto : TypeModel
 				{
 					if (message == null)
 					{
-						Tutorial tutorial = new Tutorial();
-						ProtoReader.NoteObject(tutorial, reader);
-						message = tutorial;
+						message = new Tutorial();
+						ProtoReader.NoteObject(message, reader);
 					}
 					reader.AppendExtensionData(message);
 				}
@@ -668,20 +630,18 @@ public sealed partial class VCProto : TypeModel
 				{
 					if (message == null)
 					{
-						Tutorial tutorial2 = new Tutorial();
-						ProtoReader.NoteObject(tutorial2, reader);
-						message = tutorial2;
+						message = new Tutorial();
+						ProtoReader.NoteObject(message, reader);
 					}
 					// The existing ResumeScript is merged into, not replaced, when field 2 appears
 					// again.
 					ResumeScript resumeScript = message.resumeScript;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					ResumeScript resumeScript2 = Read(resumeScript, reader);
+					resumeScript = Read(resumeScript, reader);
 					ProtoReader.EndSubItem(token, reader);
-					ResumeScript resumeScript3 = resumeScript2;
-					if (resumeScript3 != null)
+					if (resumeScript != null)
 					{
-						message.resumeScript = resumeScript3;
+						message.resumeScript = resumeScript;
 					}
 				}
 			}
@@ -689,27 +649,24 @@ public sealed partial class VCProto : TypeModel
 			{
 				if (message == null)
 				{
-					Tutorial tutorial3 = new Tutorial();
-					ProtoReader.NoteObject(tutorial3, reader);
-					message = tutorial3;
+					message = new Tutorial();
+					ProtoReader.NoteObject(message, reader);
 				}
 				// The same merge applies to waitTimeOut on field 1.
 				WaitTimeOut waitTimeOut = message.waitTimeOut;
-				SubItemToken token2 = ProtoReader.StartSubItem(reader);
-				WaitTimeOut waitTimeOut2 = Read(waitTimeOut, reader);
-				ProtoReader.EndSubItem(token2, reader);
-				WaitTimeOut waitTimeOut3 = waitTimeOut2;
-				if (waitTimeOut3 != null)
+				SubItemToken token = ProtoReader.StartSubItem(reader);
+				waitTimeOut = Read(waitTimeOut, reader);
+				ProtoReader.EndSubItem(token, reader);
+				if (waitTimeOut != null)
 				{
-					message.waitTimeOut = waitTimeOut3;
+					message.waitTimeOut = waitTimeOut;
 				}
 			}
 		}
 		if (message == null)
 		{
-			Tutorial tutorial4 = new Tutorial();
-			ProtoReader.NoteObject(tutorial4, reader);
-			message = tutorial4;
+			message = new Tutorial();
+			ProtoReader.NoteObject(message, reader);
 		}
 		return message;
 	}
@@ -731,9 +688,9 @@ public sealed partial class VCProto : TypeModel
 		if (message.ping != null)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			SubItemToken token2 = ProtoWriter.StartSubItem(message.ping, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(message.ping, writer);
 			Write(message.ping, writer);
-			ProtoWriter.EndSubItem(token2, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		ProtoWriter.AppendExtensionData(message, writer);
 	}
@@ -749,9 +706,8 @@ public sealed partial class VCProto : TypeModel
 				{
 					if (message == null)
 					{
-						UDPClientMessage udpclientMessage = new UDPClientMessage();
-						ProtoReader.NoteObject(udpclientMessage, reader);
-						message = udpclientMessage;
+						message = new UDPClientMessage();
+						ProtoReader.NoteObject(message, reader);
 					}
 					reader.AppendExtensionData(message);
 				}
@@ -759,19 +715,17 @@ public sealed partial class VCProto : TypeModel
 				{
 					if (message == null)
 					{
-						UDPClientMessage udpclientMessage2 = new UDPClientMessage();
-						ProtoReader.NoteObject(udpclientMessage2, reader);
-						message = udpclientMessage2;
+						message = new UDPClientMessage();
+						ProtoReader.NoteObject(message, reader);
 					}
 					// A repeated ping field merges into the current UDPPing.
-					UDPPing udpping = message.ping;
+					UDPPing ping = message.ping;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					UDPPing udpping2 = Read(udpping, reader);
+					ping = Read(ping, reader);
 					ProtoReader.EndSubItem(token, reader);
-					UDPPing udpping3 = udpping2;
-					if (udpping3 != null)
+					if (ping != null)
 					{
-						message.ping = udpping3;
+						message.ping = ping;
 					}
 				}
 			}
@@ -779,27 +733,24 @@ public sealed partial class VCProto : TypeModel
 			{
 				if (message == null)
 				{
-					UDPClientMessage udpclientMessage3 = new UDPClientMessage();
-					ProtoReader.NoteObject(udpclientMessage3, reader);
-					message = udpclientMessage3;
+					message = new UDPClientMessage();
+					ProtoReader.NoteObject(message, reader);
 				}
 				// A repeated connect field merges into the current UDPConnect.
-				UDPConnect udpconnect = message.connect;
-				SubItemToken token2 = ProtoReader.StartSubItem(reader);
-				UDPConnect udpconnect2 = Read(udpconnect, reader);
-				ProtoReader.EndSubItem(token2, reader);
-				UDPConnect udpconnect3 = udpconnect2;
-				if (udpconnect3 != null)
+				UDPConnect connect = message.connect;
+				SubItemToken token = ProtoReader.StartSubItem(reader);
+				connect = Read(connect, reader);
+				ProtoReader.EndSubItem(token, reader);
+				if (connect != null)
 				{
-					message.connect = udpconnect3;
+					message.connect = connect;
 				}
 			}
 		}
 		if (message == null)
 		{
-			UDPClientMessage udpclientMessage4 = new UDPClientMessage();
-			ProtoReader.NoteObject(udpclientMessage4, reader);
-			message = udpclientMessage4;
+			message = new UDPClientMessage();
+			ProtoReader.NoteObject(message, reader);
 		}
 		return message;
 	}
@@ -838,9 +789,8 @@ public sealed partial class VCProto : TypeModel
 				{
 					if (message == null)
 					{
-						UDPConnect udpconnect = new UDPConnect();
-						ProtoReader.NoteObject(udpconnect, reader);
-						message = udpconnect;
+						message = new UDPConnect();
+						ProtoReader.NoteObject(message, reader);
 					}
 					reader.AppendExtensionData(message);
 				}
@@ -848,9 +798,8 @@ public sealed partial class VCProto : TypeModel
 				{
 					if (message == null)
 					{
-						UDPConnect udpconnect2 = new UDPConnect();
-						ProtoReader.NoteObject(udpconnect2, reader);
-						message = udpconnect2;
+						message = new UDPConnect();
+						ProtoReader.NoteObject(message, reader);
 					}
 					string battleId = reader.ReadString();
 					// battleId is assigned only for a non-null result, but battleIdSpecified is
@@ -866,9 +815,8 @@ public sealed partial class VCProto : TypeModel
 			{
 				if (message == null)
 				{
-					UDPConnect udpconnect3 = new UDPConnect();
-					ProtoReader.NoteObject(udpconnect3, reader);
-					message = udpconnect3;
+					message = new UDPConnect();
+					ProtoReader.NoteObject(message, reader);
 				}
 				// userId is a signed varint, so negative ids take 10 bytes on the wire.
 				int userId = reader.ReadInt32();
@@ -878,9 +826,8 @@ public sealed partial class VCProto : TypeModel
 		}
 		if (message == null)
 		{
-			UDPConnect udpconnect4 = new UDPConnect();
-			ProtoReader.NoteObject(udpconnect4, reader);
-			message = udpconnect4;
+			message = new UDPConnect();
+			ProtoReader.NoteObject(message, reader);
 		}
 		return message;
 	}
@@ -911,9 +858,8 @@ public sealed partial class VCProto : TypeModel
 			{
 				if (message == null)
 				{
-					UDPhandshakeResponse udphandshakeResponse = new UDPhandshakeResponse();
-					ProtoReader.NoteObject(udphandshakeResponse, reader);
-					message = udphandshakeResponse;
+					message = new UDPhandshakeResponse();
+					ProtoReader.NoteObject(message, reader);
 				}
 				reader.AppendExtensionData(message);
 			}
@@ -921,9 +867,8 @@ public sealed partial class VCProto : TypeModel
 			{
 				if (message == null)
 				{
-					UDPhandshakeResponse udphandshakeResponse2 = new UDPhandshakeResponse();
-					ProtoReader.NoteObject(udphandshakeResponse2, reader);
-					message = udphandshakeResponse2;
+					message = new UDPhandshakeResponse();
+					ProtoReader.NoteObject(message, reader);
 				}
 				uint testpacket = reader.ReadUInt32();
 				message.testpacket = testpacket;
@@ -933,9 +878,8 @@ public sealed partial class VCProto : TypeModel
 		}
 		if (message == null)
 		{
-			UDPhandshakeResponse udphandshakeResponse3 = new UDPhandshakeResponse();
-			ProtoReader.NoteObject(udphandshakeResponse3, reader);
-			message = udphandshakeResponse3;
+			message = new UDPhandshakeResponse();
+			ProtoReader.NoteObject(message, reader);
 		}
 		return message;
 	}

@@ -22,212 +22,201 @@ public sealed partial class VCProto : TypeModel {
                 default:
                     // NoteObject registers the new instance with the reader right after creation,
                     // before any nested data is read.
-                    if(obj == null) { obj = (game.combat.comms.client.Command)new game.combat.comms.client.Command();
+                    if(obj == null) { obj = new game.combat.comms.client.Command();
 ProtoReader.NoteObject(obj, reader); }
                     // AppendExtensionData also consumes the field's payload, so the loop resumes
                     // at the next header.
                     reader.AppendExtensionData(obj);
                     break;
                 case 1: {
-                            if(obj == null) { obj = (game.combat.comms.client.Command)new game.combat.comms.client.Command();
+                            if(obj == null) { obj = new game.combat.comms.client.Command();
 ProtoReader.NoteObject(obj, reader); }
                               // The current connect is passed in so that a repeated field 1 merges
                               // into the existing Connect instead of replacing it.
-                              game.combat.comms.client.Connect tmp4 = obj.connect; 
+                              game.combat.comms.client.Connect connect = obj.connect; 
                                 // StartSubItem limits reading to the length-prefixed body.
                                 // EndSubItem must run after the nested Read so the outer loop
                                 // resumes at Command's next header and not inside the sub-message.
-                                SubItemToken tmp5 = ProtoReader.StartSubItem(reader);
-                                game.combat.comms.client.Connect tmp6 = VCProto.Read(tmp4, reader);
-                                ProtoReader.EndSubItem(tmp5, reader);
-                                tmp4 = tmp6;
+                                SubItemToken token = ProtoReader.StartSubItem(reader);
+                                connect = VCProto.Read(connect, reader);
+                                ProtoReader.EndSubItem(token, reader);
                             
                             // Read for Connect never returns null, so this assignment happens
                             // whenever field 1 is present.
-                            if(tmp4 != null)
+                            if(connect != null)
                             {
-                                 obj.connect = tmp4;
+                                 obj.connect = connect;
                             }
                             break;
                         }
                 case 2: {
-                            if(obj == null) { obj = (game.combat.comms.client.Command)new game.combat.comms.client.Command();
+                            if(obj == null) { obj = new game.combat.comms.client.Command();
 ProtoReader.NoteObject(obj, reader); }
                              // The existing list is reused, so entries from repeated occurrences
                              // accumulate in wire order.
                              System.Collections.Generic.List<game.combat.comms.client.UnitCommand> 
-                             tmp7 = obj.unitCommands;
-                             if(tmp7 == null)
+                             unitCommands = obj.unitCommands;
+                             if(unitCommands == null)
                              {
-                                 tmp7 = new System.Collections.Generic.List<game.combat.comms.client.UnitCommand>();
+                                 unitCommands = new System.Collections.Generic.List<game.combat.comms.client.UnitCommand>();
                              }
                              // The field number is kept so the loop below consumes every
                              // consecutive entry with the same number in one pass.
                              // TryReadFieldHeader leaves a different header for the outer loop.
                              int field = reader.FieldNumber;
-                             do  {    System.Collections.Generic.List<game.combat.comms.client.UnitCommand> 
-                                     tmp8 = tmp7;
-                                     SubItemToken tmp9 = ProtoReader.StartSubItem(reader);
+                             do  {
+                                     SubItemToken token = ProtoReader.StartSubItem(reader);
                                      // Each entry starts from null, so every element is a new
                                      // UnitCommand rather than a merge into an earlier one.
-                                     game.combat.comms.client.UnitCommand tmp10 = VCProto.Read((game.combat.comms.client.UnitCommand)null, reader); 
+                                     game.combat.comms.client.UnitCommand unitCommand = VCProto.Read((game.combat.comms.client.UnitCommand)null, reader); 
                                     
-                                    ProtoReader.EndSubItem(tmp9, reader);
-                                    tmp8.Add(tmp10);
+                                    ProtoReader.EndSubItem(token, reader);
+                                    unitCommands.Add(unitCommand);
                             } while(reader.TryReadFieldHeader(field));
                              break;
                         }
                 case 3: {
-                            if(obj == null) { obj = (game.combat.comms.client.Command)new game.combat.comms.client.Command();
+                            if(obj == null) { obj = new game.combat.comms.client.Command();
 ProtoReader.NoteObject(obj, reader); }
                             // Same merge pattern as field 1: the existing clientReady is handed to
                             // the nested Read.
-                            game.combat.comms.client.ClientReady tmp11 = obj.clientReady;
+                            game.combat.comms.client.ClientReady clientReady = obj.clientReady;
     
-                        SubItemToken tmp12 = ProtoReader.StartSubItem(reader);
-                         game.combat.comms.client.ClientReady tmp13 = VCProto.Read(tmp11, reader);
-                        ProtoReader.EndSubItem(tmp12, reader);
-                        tmp11 = tmp13;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                         clientReady = VCProto.Read(clientReady, reader);
+                        ProtoReader.EndSubItem(token, reader);
 
-                        if (tmp11 != null)
+                        if (clientReady != null)
                         {
-                            obj.clientReady = tmp11;
+                            obj.clientReady = clientReady;
                         }
                             break;
                         }
                 case 4: {
-                            if(obj == null) { obj = (game.combat.comms.client.Command)new game.combat.comms.client.Command();
+                            if(obj == null) { obj = new game.combat.comms.client.Command();
 ProtoReader.NoteObject(obj, reader); }
-                            game.combat.comms.client.AIMode tmp14 = obj.setAIMode;
+                            game.combat.comms.client.AIMode setAIMode = obj.setAIMode;
     
-                        SubItemToken tmp15 = ProtoReader.StartSubItem(reader);
-                         game.combat.comms.client.AIMode tmp16 = VCProto.Read(tmp14, reader);
-                        ProtoReader.EndSubItem(tmp15, reader);
-                        tmp14 = tmp16;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                         setAIMode = VCProto.Read(setAIMode, reader);
+                        ProtoReader.EndSubItem(token, reader);
 
-                        if (tmp14 != null)
+                        if (setAIMode != null)
                         {
-                            obj.setAIMode = tmp14;
+                            obj.setAIMode = setAIMode;
                         }
                             break;
                         }
                 case 5: {
-                            if(obj == null) { obj = (game.combat.comms.client.Command)new game.combat.comms.client.Command();
+                            if(obj == null) { obj = new game.combat.comms.client.Command();
 ProtoReader.NoteObject(obj, reader); }
-                            game.combat.comms.client.MaxDamage tmp17 = obj.setMaxDamage;
+                            game.combat.comms.client.MaxDamage setMaxDamage = obj.setMaxDamage;
     
-                        SubItemToken tmp18 = ProtoReader.StartSubItem(reader);
-                         game.combat.comms.client.MaxDamage tmp19 = VCProto.Read(tmp17, reader);
-                        ProtoReader.EndSubItem(tmp18, reader);
-                        tmp17 = tmp19;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                         setMaxDamage = VCProto.Read(setMaxDamage, reader);
+                        ProtoReader.EndSubItem(token, reader);
 
-                        if (tmp17 != null)
+                        if (setMaxDamage != null)
                         {
-                            obj.setMaxDamage = tmp17;
+                            obj.setMaxDamage = setMaxDamage;
                         }
                             break;
                         }
                 case 6: {
-                            if(obj == null) { obj = (game.combat.comms.client.Command)new game.combat.comms.client.Command();
+                            if(obj == null) { obj = new game.combat.comms.client.Command();
 ProtoReader.NoteObject(obj, reader); }
-                            game.combat.comms.client.DebugStopBattle tmp20 = obj.debugStopBattle;
+                            game.combat.comms.client.DebugStopBattle debugStopBattle = obj.debugStopBattle;
     
-                        SubItemToken tmp21 = ProtoReader.StartSubItem(reader);
-                         game.combat.comms.client.DebugStopBattle tmp22 = VCProto.Read(tmp20, reader);
-                        ProtoReader.EndSubItem(tmp21, reader);
-                        tmp20 = tmp22;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                         debugStopBattle = VCProto.Read(debugStopBattle, reader);
+                        ProtoReader.EndSubItem(token, reader);
 
-                        if (tmp20 != null)
+                        if (debugStopBattle != null)
                         {
-                            obj.debugStopBattle = tmp20;
+                            obj.debugStopBattle = debugStopBattle;
                         }
                             break;
                         }
                 case 7: {
-                            if(obj == null) { obj = (game.combat.comms.client.Command)new game.combat.comms.client.Command();
+                            if(obj == null) { obj = new game.combat.comms.client.Command();
 ProtoReader.NoteObject(obj, reader); }
-                            game.combat.comms.client.LeaveBattle tmp23 = obj.leaveBattle;
+                            game.combat.comms.client.LeaveBattle leaveBattle = obj.leaveBattle;
     
-                        SubItemToken tmp24 = ProtoReader.StartSubItem(reader);
-                         game.combat.comms.client.LeaveBattle tmp25 = VCProto.Read(tmp23, reader);
-                        ProtoReader.EndSubItem(tmp24, reader);
-                        tmp23 = tmp25;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                         leaveBattle = VCProto.Read(leaveBattle, reader);
+                        ProtoReader.EndSubItem(token, reader);
 
-                        if (tmp23 != null)
+                        if (leaveBattle != null)
                         {
-                            obj.leaveBattle = tmp23;
+                            obj.leaveBattle = leaveBattle;
                         }
                             break;
                         }
                 case 8: {
-                            if(obj == null) { obj = (game.combat.comms.client.Command)new game.combat.comms.client.Command();
+                            if(obj == null) { obj = new game.combat.comms.client.Command();
 ProtoReader.NoteObject(obj, reader); }
-                            game.combat.comms.MapMarker tmp26 = obj.mapMarker;
+                            game.combat.comms.MapMarker mapMarker = obj.mapMarker;
     
-                        SubItemToken tmp27 = ProtoReader.StartSubItem(reader);
-                         game.combat.comms.MapMarker tmp28 = VCProto.Read(tmp26, reader);
-                        ProtoReader.EndSubItem(tmp27, reader);
-                        tmp26 = tmp28;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                         mapMarker = VCProto.Read(mapMarker, reader);
+                        ProtoReader.EndSubItem(token, reader);
 
-                        if (tmp26 != null)
+                        if (mapMarker != null)
                         {
-                            obj.mapMarker = tmp26;
+                            obj.mapMarker = mapMarker;
                         }
                             break;
                         }
                 case 9: {
-                            if(obj == null) { obj = (game.combat.comms.client.Command)new game.combat.comms.client.Command();
+                            if(obj == null) { obj = new game.combat.comms.client.Command();
 ProtoReader.NoteObject(obj, reader); }
-                            game.combat.comms.client.DebugDamageFleet tmp29 = obj.debugDamageFleet;
+                            game.combat.comms.client.DebugDamageFleet debugDamageFleet = obj.debugDamageFleet;
     
-                        SubItemToken tmp30 = ProtoReader.StartSubItem(reader);
-                         game.combat.comms.client.DebugDamageFleet tmp31 = VCProto.Read(tmp29, reader);
-                        ProtoReader.EndSubItem(tmp30, reader);
-                        tmp29 = tmp31;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                         debugDamageFleet = VCProto.Read(debugDamageFleet, reader);
+                        ProtoReader.EndSubItem(token, reader);
 
-                        if (tmp29 != null)
+                        if (debugDamageFleet != null)
                         {
-                            obj.debugDamageFleet = tmp29;
+                            obj.debugDamageFleet = debugDamageFleet;
                         }
                             break;
                         }
                 // Field numbers jump from 9 to 14 here; the numbers in between fall to the default
                 // case.
                 case 14: {
-                            if(obj == null) { obj = (game.combat.comms.client.Command)new game.combat.comms.client.Command();
+                            if(obj == null) { obj = new game.combat.comms.client.Command();
 ProtoReader.NoteObject(obj, reader); }
-                            game.combat.comms.client.DebugRestart tmp32 = obj.debugRestartCommand;
+                            game.combat.comms.client.DebugRestart debugRestartCommand = obj.debugRestartCommand;
     
-                        SubItemToken tmp33 = ProtoReader.StartSubItem(reader);
-                         game.combat.comms.client.DebugRestart tmp34 = VCProto.Read(tmp32, reader);
-                        ProtoReader.EndSubItem(tmp33, reader);
-                        tmp32 = tmp34;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                         debugRestartCommand = VCProto.Read(debugRestartCommand, reader);
+                        ProtoReader.EndSubItem(token, reader);
 
-                        if (tmp32 != null)
+                        if (debugRestartCommand != null)
                         {
-                            obj.debugRestartCommand = tmp32;
+                            obj.debugRestartCommand = debugRestartCommand;
                         }
                             break;
                         }
                 case 15: {
-                            if(obj == null) { obj = (game.combat.comms.client.Command)new game.combat.comms.client.Command();
+                            if(obj == null) { obj = new game.combat.comms.client.Command();
 ProtoReader.NoteObject(obj, reader); }
-                            game.combat.comms.PingPong tmp35 = obj.pingCommand;
+                            game.combat.comms.PingPong pingCommand = obj.pingCommand;
     
-                        SubItemToken tmp36 = ProtoReader.StartSubItem(reader);
-                         game.combat.comms.PingPong tmp37 = VCProto.Read(tmp35, reader);
-                        ProtoReader.EndSubItem(tmp36, reader);
-                        tmp35 = tmp37;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                         pingCommand = VCProto.Read(pingCommand, reader);
+                        ProtoReader.EndSubItem(token, reader);
 
-                        if (tmp35 != null)
+                        if (pingCommand != null)
                         {
-                            obj.pingCommand = tmp35;
+                            obj.pingCommand = pingCommand;
                         }
                             break;
                         }
                 case 16:
                                  {
-                            if(obj == null) { obj = (game.combat.comms.client.Command)new game.combat.comms.client.Command();
+                            if(obj == null) { obj = new game.combat.comms.client.Command();
 ProtoReader.NoteObject(obj, reader); }
                              // The Specified flag is set together with the value, so a received
                              // false can be told apart from an absent field.
@@ -238,7 +227,7 @@ ProtoReader.NoteObject(obj, reader); }
                         }
                 case 17:
                                  {
-                            if(obj == null) { obj = (game.combat.comms.client.Command)new game.combat.comms.client.Command();
+                            if(obj == null) { obj = new game.combat.comms.client.Command();
 ProtoReader.NoteObject(obj, reader); }
                              bool val = reader.ReadBoolean(); 
                             obj.syncRotSpeed = val;
@@ -246,36 +235,34 @@ ProtoReader.NoteObject(obj, reader); }
                                     break;
                         }
                 case 18: {
-                            if(obj == null) { obj = (game.combat.comms.client.Command)new game.combat.comms.client.Command();
+                            if(obj == null) { obj = new game.combat.comms.client.Command();
 ProtoReader.NoteObject(obj, reader); }
-                            game.combat.comms.client.UDPhandshakeResponse tmp38 = obj.udpResponse;
+                            game.combat.comms.client.UDPhandshakeResponse udpResponse = obj.udpResponse;
     
-                        SubItemToken tmp39 = ProtoReader.StartSubItem(reader);
-                         game.combat.comms.client.UDPhandshakeResponse tmp40 = VCProto.Read(tmp38, reader);
-                        ProtoReader.EndSubItem(tmp39, reader);
-                        tmp38 = tmp40;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                         udpResponse = VCProto.Read(udpResponse, reader);
+                        ProtoReader.EndSubItem(token, reader);
 
-                        if (tmp38 != null)
+                        if (udpResponse != null)
                         {
-                            obj.udpResponse = tmp38;
+                            obj.udpResponse = udpResponse;
                         }
                             break;
                         }
                 // From field 16 upward the tag takes two varint bytes. For example, field 70 with
                 // wire type 2 is (70 << 3) | 2 = 562, sent as 0xB2 0x04.
                 case 70: {
-                            if(obj == null) { obj = (game.combat.comms.client.Command)new game.combat.comms.client.Command();
+                            if(obj == null) { obj = new game.combat.comms.client.Command();
 ProtoReader.NoteObject(obj, reader); }
-                            game.combat.comms.client.Tutorial tmp41 = obj.tutorial;
+                            game.combat.comms.client.Tutorial tutorial = obj.tutorial;
     
-                        SubItemToken tmp42 = ProtoReader.StartSubItem(reader);
-                         game.combat.comms.client.Tutorial tmp43 = VCProto.Read(tmp41, reader);
-                        ProtoReader.EndSubItem(tmp42, reader);
-                        tmp41 = tmp43;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                         tutorial = VCProto.Read(tutorial, reader);
+                        ProtoReader.EndSubItem(token, reader);
 
-                        if (tmp41 != null)
+                        if (tutorial != null)
                         {
-                            obj.tutorial = tmp41;
+                            obj.tutorial = tutorial;
                         }
                             break;
                         }
@@ -283,7 +270,7 @@ ProtoReader.NoteObject(obj, reader); }
         }
         // obj is still null here only when the message had no fields at all. The caller still gets
         // a non-null, empty Command.
-        if(obj == null) { obj = (game.combat.comms.client.Command)new game.combat.comms.client.Command();
+        if(obj == null) { obj = new game.combat.comms.client.Command();
 ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
@@ -292,7 +279,7 @@ ProtoReader.NoteObject(obj, reader); }
     /// exact-type check throws for any subclass of Connect, because only Connect's own members are
     /// written here.
     /// </summary>
-    private static void Write(game.combat.comms.client.Connect obj, ProtoBuf.ProtoWriter writer) { if(((object)obj).GetType() != (object)typeof(game.combat.comms.client.Connect)) TypeModel.ThrowUnexpectedSubtype(typeof(game.combat.comms.client.Connect), ((object)obj).GetType());
+    private static void Write(game.combat.comms.client.Connect obj, ProtoBuf.ProtoWriter writer) { if(obj.GetType() != typeof(game.combat.comms.client.Connect)) TypeModel.ThrowUnexpectedSubtype(typeof(game.combat.comms.client.Connect), obj.GetType());
             if (obj.userIdSpecified)
             {
                 
@@ -428,13 +415,13 @@ ProtoReader.NoteObject(obj, reader); }
             switch (fieldNumber)
             {
                 default:
-                    if(obj == null) { obj = (game.combat.comms.client.Connect)new game.combat.comms.client.Connect();
+                    if(obj == null) { obj = new game.combat.comms.client.Connect();
 ProtoReader.NoteObject(obj, reader); }
                     reader.AppendExtensionData(obj);
                     break;
                 case 1:
                                  {
-                            if(obj == null) { obj = (game.combat.comms.client.Connect)new game.combat.comms.client.Connect();
+                            if(obj == null) { obj = new game.combat.comms.client.Connect();
 ProtoReader.NoteObject(obj, reader); }
                              int val = reader.ReadInt32(); 
                             obj.userId = val;
@@ -443,7 +430,7 @@ ProtoReader.NoteObject(obj, reader); }
                         }
                 case 2:
                                  {
-                            if(obj == null) { obj = (game.combat.comms.client.Connect)new game.combat.comms.client.Connect();
+                            if(obj == null) { obj = new game.combat.comms.client.Connect();
 ProtoReader.NoteObject(obj, reader); }
                              string val = reader.ReadString(); 
                             if(val != null) obj.battleId = val;
@@ -452,7 +439,7 @@ ProtoReader.NoteObject(obj, reader); }
                         }
                 case 3:
                                  {
-                            if(obj == null) { obj = (game.combat.comms.client.Connect)new game.combat.comms.client.Connect();
+                            if(obj == null) { obj = new game.combat.comms.client.Connect();
 ProtoReader.NoteObject(obj, reader); }
                              string val = reader.ReadString(); 
                             if(val != null) obj.battleUId = val;
@@ -461,7 +448,7 @@ ProtoReader.NoteObject(obj, reader); }
                         }
                 case 4:
                                  {
-                            if(obj == null) { obj = (game.combat.comms.client.Connect)new game.combat.comms.client.Connect();
+                            if(obj == null) { obj = new game.combat.comms.client.Connect();
 ProtoReader.NoteObject(obj, reader); }
                              bool val = reader.ReadBoolean(); 
                             obj.isSpectator = val;
@@ -470,7 +457,7 @@ ProtoReader.NoteObject(obj, reader); }
                         }
                 case 5:
                                  {
-                            if(obj == null) { obj = (game.combat.comms.client.Connect)new game.combat.comms.client.Connect();
+                            if(obj == null) { obj = new game.combat.comms.client.Connect();
 ProtoReader.NoteObject(obj, reader); }
                              string val = reader.ReadString(); 
                             if(val != null) obj.playerName = val;
@@ -479,7 +466,7 @@ ProtoReader.NoteObject(obj, reader); }
                         }
                 case 6:
                                  {
-                            if(obj == null) { obj = (game.combat.comms.client.Connect)new game.combat.comms.client.Connect();
+                            if(obj == null) { obj = new game.combat.comms.client.Connect();
 ProtoReader.NoteObject(obj, reader); }
                              uint val = reader.ReadUInt32(); 
                             obj.clientVersion = val;
@@ -488,7 +475,7 @@ ProtoReader.NoteObject(obj, reader); }
                         }
                 case 7:
                                  {
-                            if(obj == null) { obj = (game.combat.comms.client.Connect)new game.combat.comms.client.Connect();
+                            if(obj == null) { obj = new game.combat.comms.client.Connect();
 ProtoReader.NoteObject(obj, reader); }
                              uint val = reader.ReadUInt32(); 
                             obj.aiMode = val;
@@ -497,7 +484,7 @@ ProtoReader.NoteObject(obj, reader); }
                         }
                 case 8:
                                  {
-                            if(obj == null) { obj = (game.combat.comms.client.Connect)new game.combat.comms.client.Connect();
+                            if(obj == null) { obj = new game.combat.comms.client.Connect();
 ProtoReader.NoteObject(obj, reader); }
                              uint val = reader.ReadUInt32(); 
                             obj.devicePlatform = val;
@@ -506,7 +493,7 @@ ProtoReader.NoteObject(obj, reader); }
                         }
                 case 9:
                                  {
-                            if(obj == null) { obj = (game.combat.comms.client.Connect)new game.combat.comms.client.Connect();
+                            if(obj == null) { obj = new game.combat.comms.client.Connect();
 ProtoReader.NoteObject(obj, reader); }
                              bool val = reader.ReadBoolean(); 
                             obj.enablePvEReplay = val;
@@ -515,7 +502,7 @@ ProtoReader.NoteObject(obj, reader); }
                         }
                 case 10:
                                  {
-                            if(obj == null) { obj = (game.combat.comms.client.Connect)new game.combat.comms.client.Connect();
+                            if(obj == null) { obj = new game.combat.comms.client.Connect();
 ProtoReader.NoteObject(obj, reader); }
                              int val = reader.ReadInt32(); 
                             obj.udp_mode = val;
@@ -524,7 +511,7 @@ ProtoReader.NoteObject(obj, reader); }
                         }
                 case 11:
                                  {
-                            if(obj == null) { obj = (game.combat.comms.client.Connect)new game.combat.comms.client.Connect();
+                            if(obj == null) { obj = new game.combat.comms.client.Connect();
 ProtoReader.NoteObject(obj, reader); }
                              int val = reader.ReadInt32(); 
                             obj.testBattleSide = val;
@@ -533,7 +520,7 @@ ProtoReader.NoteObject(obj, reader); }
                         }
                 case 12:
                                  {
-                            if(obj == null) { obj = (game.combat.comms.client.Connect)new game.combat.comms.client.Connect();
+                            if(obj == null) { obj = new game.combat.comms.client.Connect();
 ProtoReader.NoteObject(obj, reader); }
                              string val = reader.ReadString(); 
                             if(val != null) obj.encounterId = val;
@@ -542,7 +529,7 @@ ProtoReader.NoteObject(obj, reader); }
                         }
                 case 13:
                                  {
-                            if(obj == null) { obj = (game.combat.comms.client.Connect)new game.combat.comms.client.Connect();
+                            if(obj == null) { obj = new game.combat.comms.client.Connect();
 ProtoReader.NoteObject(obj, reader); }
                              uint val = reader.ReadUInt32(); 
                             obj.fleetBId = val;
@@ -551,7 +538,7 @@ ProtoReader.NoteObject(obj, reader); }
                         }
                 case 14:
                                  {
-                            if(obj == null) { obj = (game.combat.comms.client.Connect)new game.combat.comms.client.Connect();
+                            if(obj == null) { obj = new game.combat.comms.client.Connect();
 ProtoReader.NoteObject(obj, reader); }
                              int val = reader.ReadInt32(); 
                             obj.mapId = val;
@@ -561,7 +548,7 @@ ProtoReader.NoteObject(obj, reader); }
             }
         }
         // An empty Connect body yields a new instance with every Specified flag false.
-        if(obj == null) { obj = (game.combat.comms.client.Connect)new game.combat.comms.client.Connect();
+        if(obj == null) { obj = new game.combat.comms.client.Connect();
 ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
@@ -569,7 +556,7 @@ ProtoReader.NoteObject(obj, reader); }
     /// Exact-type check as in Write for Connect; only targethealth and side are encoded, each only
     /// when its flag is set.
     /// </summary>
-    private static void Write(game.combat.comms.client.DebugDamageFleet obj, ProtoBuf.ProtoWriter writer) { if(((object)obj).GetType() != (object)typeof(game.combat.comms.client.DebugDamageFleet)) TypeModel.ThrowUnexpectedSubtype(typeof(game.combat.comms.client.DebugDamageFleet), ((object)obj).GetType());
+    private static void Write(game.combat.comms.client.DebugDamageFleet obj, ProtoBuf.ProtoWriter writer) { if(obj.GetType() != typeof(game.combat.comms.client.DebugDamageFleet)) TypeModel.ThrowUnexpectedSubtype(typeof(game.combat.comms.client.DebugDamageFleet), obj.GetType());
             if (obj.targethealthSpecified)
             {
                 
@@ -596,13 +583,13 @@ ProtoReader.NoteObject(obj, reader); }
             switch (fieldNumber)
             {
                 default:
-                    if(obj == null) { obj = (game.combat.comms.client.DebugDamageFleet)new game.combat.comms.client.DebugDamageFleet();
+                    if(obj == null) { obj = new game.combat.comms.client.DebugDamageFleet();
 ProtoReader.NoteObject(obj, reader); }
                     reader.AppendExtensionData(obj);
                     break;
                 case 1:
                                  {
-                            if(obj == null) { obj = (game.combat.comms.client.DebugDamageFleet)new game.combat.comms.client.DebugDamageFleet();
+                            if(obj == null) { obj = new game.combat.comms.client.DebugDamageFleet();
 ProtoReader.NoteObject(obj, reader); }
                              float val = reader.ReadSingle(); 
                             obj.targethealth = val;
@@ -611,7 +598,7 @@ ProtoReader.NoteObject(obj, reader); }
                         }
                 case 2:
                                  {
-                            if(obj == null) { obj = (game.combat.comms.client.DebugDamageFleet)new game.combat.comms.client.DebugDamageFleet();
+                            if(obj == null) { obj = new game.combat.comms.client.DebugDamageFleet();
 ProtoReader.NoteObject(obj, reader); }
                              uint val = reader.ReadUInt32(); 
                             obj.side = val;
@@ -620,7 +607,7 @@ ProtoReader.NoteObject(obj, reader); }
                         }
             }
         }
-        if(obj == null) { obj = (game.combat.comms.client.DebugDamageFleet)new game.combat.comms.client.DebugDamageFleet();
+        if(obj == null) { obj = new game.combat.comms.client.DebugDamageFleet();
 ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
@@ -628,7 +615,7 @@ ProtoReader.NoteObject(obj, reader); }
     /// DebugRestart has no fields of its own. Its body is only any extension data, so a plain
     /// instance encodes as an empty sub-message.
     /// </summary>
-    private static void Write(game.combat.comms.client.DebugRestart obj, ProtoBuf.ProtoWriter writer) { if(((object)obj).GetType() != (object)typeof(game.combat.comms.client.DebugRestart)) TypeModel.ThrowUnexpectedSubtype(typeof(game.combat.comms.client.DebugRestart), ((object)obj).GetType());
+    private static void Write(game.combat.comms.client.DebugRestart obj, ProtoBuf.ProtoWriter writer) { if(obj.GetType() != typeof(game.combat.comms.client.DebugRestart)) TypeModel.ThrowUnexpectedSubtype(typeof(game.combat.comms.client.DebugRestart), obj.GetType());
             ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
@@ -643,17 +630,17 @@ ProtoReader.NoteObject(obj, reader); }
             switch (fieldNumber)
             {
                 default:
-                    if(obj == null) { obj = (game.combat.comms.client.DebugRestart)new game.combat.comms.client.DebugRestart();
+                    if(obj == null) { obj = new game.combat.comms.client.DebugRestart();
 ProtoReader.NoteObject(obj, reader); }
                     reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if(obj == null) { obj = (game.combat.comms.client.DebugRestart)new game.combat.comms.client.DebugRestart();
+        if(obj == null) { obj = new game.combat.comms.client.DebugRestart();
 ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
-    private static void Write(game.combat.comms.client.DebugStopBattle obj, ProtoBuf.ProtoWriter writer) { if(((object)obj).GetType() != (object)typeof(game.combat.comms.client.DebugStopBattle)) TypeModel.ThrowUnexpectedSubtype(typeof(game.combat.comms.client.DebugStopBattle), ((object)obj).GetType());
+    private static void Write(game.combat.comms.client.DebugStopBattle obj, ProtoBuf.ProtoWriter writer) { if(obj.GetType() != typeof(game.combat.comms.client.DebugStopBattle)) TypeModel.ThrowUnexpectedSubtype(typeof(game.combat.comms.client.DebugStopBattle), obj.GetType());
             if (obj.outcomeSpecified)
             {
                 
@@ -689,50 +676,44 @@ ProtoReader.NoteObject(obj, reader); }
             switch (fieldNumber)
             {
                 default:
-                    if(obj == null) { obj = (game.combat.comms.client.DebugStopBattle)new game.combat.comms.client.DebugStopBattle();
+                    if(obj == null) { obj = new game.combat.comms.client.DebugStopBattle();
 ProtoReader.NoteObject(obj, reader); }
                     reader.AppendExtensionData(obj);
                     break;
                 case 1: {
-                             {
-                            if(obj == null) { obj = (game.combat.comms.client.DebugStopBattle)new game.combat.comms.client.DebugStopBattle();
+                            if(obj == null) { obj = new game.combat.comms.client.DebugStopBattle();
 ProtoReader.NoteObject(obj, reader); }
                              uint val = reader.ReadUInt32(); 
                             obj.outcome = val;
                              obj.outcomeSpecified = true;
                                     break;
                         }
-                }
                 case 2: {
-                             {
-                            if(obj == null) { obj = (game.combat.comms.client.DebugStopBattle)new game.combat.comms.client.DebugStopBattle();
+                            if(obj == null) { obj = new game.combat.comms.client.DebugStopBattle();
 ProtoReader.NoteObject(obj, reader); }
                              uint val = reader.ReadUInt32(); 
                             obj.stars = val;
                              obj.starsSpecified = true;
                                     break;
                         }
-                }
                 case 3: {
-                             {
-                            if(obj == null) { obj = (game.combat.comms.client.DebugStopBattle)new game.combat.comms.client.DebugStopBattle();
+                            if(obj == null) { obj = new game.combat.comms.client.DebugStopBattle();
 ProtoReader.NoteObject(obj, reader); }
                              uint val = reader.ReadUInt32(); 
                             obj.damagePercentage = val;
                              obj.damagePercentageSpecified = true;
                                     break;
                         }
-                }
             }
         }
-        if(obj == null) { obj = (game.combat.comms.client.DebugStopBattle)new game.combat.comms.client.DebugStopBattle();
+        if(obj == null) { obj = new game.combat.comms.client.DebugStopBattle();
 ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
     /// <summary>
     /// Fields are written in ascending number order; the readers accept any order.
     /// </summary>
-    private static void Write(game.combat.comms.client.FireActiveAbilitiesWeapon obj, ProtoBuf.ProtoWriter writer) { if(((object)obj).GetType() != (object)typeof(game.combat.comms.client.FireActiveAbilitiesWeapon)) TypeModel.ThrowUnexpectedSubtype(typeof(game.combat.comms.client.FireActiveAbilitiesWeapon), ((object)obj).GetType());
+    private static void Write(game.combat.comms.client.FireActiveAbilitiesWeapon obj, ProtoBuf.ProtoWriter writer) { if(obj.GetType() != typeof(game.combat.comms.client.FireActiveAbilitiesWeapon)) TypeModel.ThrowUnexpectedSubtype(typeof(game.combat.comms.client.FireActiveAbilitiesWeapon), obj.GetType());
             if (obj.slotIndSpecified)
             {
                 

@@ -12,7 +12,7 @@ public sealed partial class VCProto : TypeModel
     {
         if (instance.GetType() != typeof (T))
             TypeModel.ThrowUnexpectedSubtype(typeof (T), instance.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -26,14 +26,14 @@ public sealed partial class VCProto : TypeModel
             if (instance == null)
             {
                 instance = new T();
-                ProtoReader.NoteObject((object) instance, source);
+                ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData((IExtensible) instance);
+            source.AppendExtensionData(instance);
         }
         if (instance == null)
         {
             instance = new T();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -73,7 +73,7 @@ public sealed partial class VCProto : TypeModel
             ProtoWriter.WriteInt32((int) value, dest);
             break;
         default:
-            ProtoWriter.ThrowEnumException(dest, (object) value);
+            ProtoWriter.ThrowEnumException(dest, value);
             break;
         }
     }
@@ -112,7 +112,7 @@ public sealed partial class VCProto : TypeModel
     private static void Write(global::com.belvora.net.proto.Actions value, ProtoWriter dest)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.ThrowEnumException(dest, (object) value);
+        ProtoWriter.ThrowEnumException(dest, value);
     }
 
     private static global::com.belvora.net.proto.Actions Read(
@@ -157,7 +157,7 @@ public sealed partial class VCProto : TypeModel
             ProtoWriter.WriteInt32((int) value, dest);
             break;
         default:
-            ProtoWriter.ThrowEnumException(dest, (object) value);
+            ProtoWriter.ThrowEnumException(dest, value);
             break;
         }
     }
@@ -219,7 +219,7 @@ public sealed partial class VCProto : TypeModel
             ProtoWriter.WriteInt32((int) value, dest);
             break;
         default:
-            ProtoWriter.ThrowEnumException(dest, (object) value);
+            ProtoWriter.ThrowEnumException(dest, value);
             break;
         }
     }
@@ -255,7 +255,7 @@ public sealed partial class VCProto : TypeModel
     private static void Write(global::com.belvora.net.proto.DeviceTypes value, ProtoWriter dest)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.ThrowEnumException(dest, (object) value);
+        ProtoWriter.ThrowEnumException(dest, value);
     }
 
     private static global::com.belvora.net.proto.DeviceTypes Read(
@@ -299,7 +299,7 @@ public sealed partial class VCProto : TypeModel
             ProtoWriter.WriteInt32((int) value, dest);
             break;
         default:
-            ProtoWriter.ThrowEnumException(dest, (object) value);
+            ProtoWriter.ThrowEnumException(dest, value);
             break;
         }
     }
@@ -403,7 +403,7 @@ public sealed partial class VCProto : TypeModel
             ProtoWriter.WriteInt32((int) value, dest);
             break;
         default:
-            ProtoWriter.ThrowEnumException(dest, (object) value);
+            ProtoWriter.ThrowEnumException(dest, value);
             break;
         }
     }
@@ -698,7 +698,7 @@ public sealed partial class VCProto : TypeModel
                 // Reaching this branch throws from inside Write. The header for field 1 was
                 // already emitted at the switch above, so dest holds a field with no value and
                 // should be discarded.
-                ProtoWriter.ThrowEnumException(dest, (object) errorCode);
+                ProtoWriter.ThrowEnumException(dest, errorCode);
                 break;
             }
         }
@@ -716,7 +716,7 @@ public sealed partial class VCProto : TypeModel
         }
         // Unknown fields captured by Read are written back after the known ones. A message relayed
         // through this code keeps fields it does not understand.
-        ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -731,7 +731,7 @@ public sealed partial class VCProto : TypeModel
         // This holds the last code decoded in this call and starts at the enum's default value.
         // The default branch of the switch falls back to it, so a failed lookup never leaves the
         // field with an unassigned value.
-        global::com.belvora.net.proto.ErrorCodes errorCodes1 = new global::com.belvora.net.proto.ErrorCodes();
+        global::com.belvora.net.proto.ErrorCodes errorCode = new global::com.belvora.net.proto.ErrorCodes();
         int fieldNumber;
         // A field number of 0 marks the end of this message, so the loop stops there.
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -751,197 +751,197 @@ public sealed partial class VCProto : TypeModel
                 // field is never routed to extension data, so a code the table lacks ends the read
                 // rather than being kept for the round trip.
                 int num = source.ReadInt32();
-                global::com.belvora.net.proto.ErrorCodes errorCodes2;
+                global::com.belvora.net.proto.ErrorCodes code;
                 switch (num)
                 {
                 case 1100:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.PROTOCOL_VERSION_MISMATCH;
+                    code = global::com.belvora.net.proto.ErrorCodes.PROTOCOL_VERSION_MISMATCH;
                     break;
                 case 2100:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.AUTH_BAD_FORMAT;
+                    code = global::com.belvora.net.proto.ErrorCodes.AUTH_BAD_FORMAT;
                     break;
                 case 2101:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.AUTH_BAD_USER_PASSWORD;
+                    code = global::com.belvora.net.proto.ErrorCodes.AUTH_BAD_USER_PASSWORD;
                     break;
                 case 2102:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.AUTH_BANNED;
+                    code = global::com.belvora.net.proto.ErrorCodes.AUTH_BANNED;
                     break;
                 case 2103:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.AUTH_MAX_LOGIN_TIME;
+                    code = global::com.belvora.net.proto.ErrorCodes.AUTH_MAX_LOGIN_TIME;
                     break;
                 case 2104:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.AUTH_INVALID_PLATFORM;
+                    code = global::com.belvora.net.proto.ErrorCodes.AUTH_INVALID_PLATFORM;
                     break;
                 case 2105:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.AUTH_INVALID_TOKEN;
+                    code = global::com.belvora.net.proto.ErrorCodes.AUTH_INVALID_TOKEN;
                     break;
                 case 2106:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.AUTH_DUPLICATE_TOKEN;
+                    code = global::com.belvora.net.proto.ErrorCodes.AUTH_DUPLICATE_TOKEN;
                     break;
                 case 2107:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.AUTH_TOKEN_EXPIRED;
+                    code = global::com.belvora.net.proto.ErrorCodes.AUTH_TOKEN_EXPIRED;
                     break;
                 case 2108:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.AUTH_MAX_CONCURRENT_GAMES;
+                    code = global::com.belvora.net.proto.ErrorCodes.AUTH_MAX_CONCURRENT_GAMES;
                     break;
                 case 2109:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.AUTH_MAX_CONCURRENT_GAME_INSTANCES;
+                    code = global::com.belvora.net.proto.ErrorCodes.AUTH_MAX_CONCURRENT_GAME_INSTANCES;
                     break;
                 case 2110:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.AUTH_INVALID_VERSION;
+                    code = global::com.belvora.net.proto.ErrorCodes.AUTH_INVALID_VERSION;
                     break;
                 case 2200:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.USER_BAD_FORMAT;
+                    code = global::com.belvora.net.proto.ErrorCodes.USER_BAD_FORMAT;
                     break;
                 case 2201:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.USER_NO_USER;
+                    code = global::com.belvora.net.proto.ErrorCodes.USER_NO_USER;
                     break;
                 case 2202:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.USER_EXCEPTION;
+                    code = global::com.belvora.net.proto.ErrorCodes.USER_EXCEPTION;
                     break;
                 case 2204:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.USER_NO_DEVICE;
+                    code = global::com.belvora.net.proto.ErrorCodes.USER_NO_DEVICE;
                     break;
                 case 2205:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.USER_NO_ADVERTISER;
+                    code = global::com.belvora.net.proto.ErrorCodes.USER_NO_ADVERTISER;
                     break;
                 case 2206:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.USER_NO_EXTERNAL_USER;
+                    code = global::com.belvora.net.proto.ErrorCodes.USER_NO_EXTERNAL_USER;
                     break;
                 case 2207:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.USER_DUP_DEVICE;
+                    code = global::com.belvora.net.proto.ErrorCodes.USER_DUP_DEVICE;
                     break;
                 case 2208:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.USER_DUP_ADVERTISER;
+                    code = global::com.belvora.net.proto.ErrorCodes.USER_DUP_ADVERTISER;
                     break;
                 case 2209:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.USER_DUP_EXTERNAL_USER;
+                    code = global::com.belvora.net.proto.ErrorCodes.USER_DUP_EXTERNAL_USER;
                     break;
                 case 2210:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.USER_BAD_DEVICE_FORMAT;
+                    code = global::com.belvora.net.proto.ErrorCodes.USER_BAD_DEVICE_FORMAT;
                     break;
                 case 2211:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.USER_BAD_ADVERTISER_FORMAT;
+                    code = global::com.belvora.net.proto.ErrorCodes.USER_BAD_ADVERTISER_FORMAT;
                     break;
                 case 2212:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.USER_BAD_EXTERNAL_USER_FORMAT;
+                    code = global::com.belvora.net.proto.ErrorCodes.USER_BAD_EXTERNAL_USER_FORMAT;
                     break;
                 case 2213:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.USER_BAD_USER;
+                    code = global::com.belvora.net.proto.ErrorCodes.USER_BAD_USER;
                     break;
                 case 2214:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.USER_SUSPENDED;
+                    code = global::com.belvora.net.proto.ErrorCodes.USER_SUSPENDED;
                     break;
                 case 2215:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.USER_NOT_MIGRATION_SOURCE;
+                    code = global::com.belvora.net.proto.ErrorCodes.USER_NOT_MIGRATION_SOURCE;
                     break;
                 case 2216:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.USER_NOT_HARDWARE_ACCOUNT;
+                    code = global::com.belvora.net.proto.ErrorCodes.USER_NOT_HARDWARE_ACCOUNT;
                     break;
                 case 2217:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.USER_HW_ACCOUNT_UPDATE_FAILED;
+                    code = global::com.belvora.net.proto.ErrorCodes.USER_HW_ACCOUNT_UPDATE_FAILED;
                     break;
                 case 2218:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.USER_NO_VERSION_INFO;
+                    code = global::com.belvora.net.proto.ErrorCodes.USER_NO_VERSION_INFO;
                     break;
                 case 2219:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.USER_NO_EXTENSION_DISPATCHER;
+                    code = global::com.belvora.net.proto.ErrorCodes.USER_NO_EXTENSION_DISPATCHER;
                     break;
                 case 2300:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.GAME_GENERIC;
+                    code = global::com.belvora.net.proto.ErrorCodes.GAME_GENERIC;
                     break;
                 case 2301:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.GAME_JOIN_WRONG_PHASE;
+                    code = global::com.belvora.net.proto.ErrorCodes.GAME_JOIN_WRONG_PHASE;
                     break;
                 case 2302:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.GAME_JOIN_AT_CAPACITY;
+                    code = global::com.belvora.net.proto.ErrorCodes.GAME_JOIN_AT_CAPACITY;
                     break;
                 case 2303:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.GAME_JOIN_BANNED;
+                    code = global::com.belvora.net.proto.ErrorCodes.GAME_JOIN_BANNED;
                     break;
                 case 2304:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.GAME_CREATION_MAX_GAMES;
+                    code = global::com.belvora.net.proto.ErrorCodes.GAME_CREATION_MAX_GAMES;
                     break;
                 case 2305:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.GAME_CREATION_NO_TICKETS;
+                    code = global::com.belvora.net.proto.ErrorCodes.GAME_CREATION_NO_TICKETS;
                     break;
                 case 2306:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.GAME_ALREADY_IN_GAME;
+                    code = global::com.belvora.net.proto.ErrorCodes.GAME_ALREADY_IN_GAME;
                     break;
                 case 2307:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.GAME_SHUTDOWN;
+                    code = global::com.belvora.net.proto.ErrorCodes.GAME_SHUTDOWN;
                     break;
                 case 3100:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.CHAT_GENERIC;
+                    code = global::com.belvora.net.proto.ErrorCodes.CHAT_GENERIC;
                     break;
                 case 3101:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.CHAT_CREATOR_PRIVILEGES_FAILURE;
+                    code = global::com.belvora.net.proto.ErrorCodes.CHAT_CREATOR_PRIVILEGES_FAILURE;
                     break;
                 case 3102:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.CHAT_CHANNEL_NOT_FOUND;
+                    code = global::com.belvora.net.proto.ErrorCodes.CHAT_CHANNEL_NOT_FOUND;
                     break;
                 case 3103:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.CHAT_PERMISSIONS_GENERIC;
+                    code = global::com.belvora.net.proto.ErrorCodes.CHAT_PERMISSIONS_GENERIC;
                     break;
                 case 4000:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.GENERIC_FAILURE;
+                    code = global::com.belvora.net.proto.ErrorCodes.GENERIC_FAILURE;
                     break;
                 case 4001:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.GENERAL_BAD_REQUEST;
+                    code = global::com.belvora.net.proto.ErrorCodes.GENERAL_BAD_REQUEST;
                     break;
                 case 4002:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.GENERAL_BAD_SERVER_RESPONSE;
+                    code = global::com.belvora.net.proto.ErrorCodes.GENERAL_BAD_SERVER_RESPONSE;
                     break;
                 case 4003:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.GENERAL_SERVER_ERROR;
+                    code = global::com.belvora.net.proto.ErrorCodes.GENERAL_SERVER_ERROR;
                     break;
                 case 4004:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.GENERAL_NO_CLOUD_DEVICE_FOUND;
+                    code = global::com.belvora.net.proto.ErrorCodes.GENERAL_NO_CLOUD_DEVICE_FOUND;
                     break;
                 case 4005:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.GENERAL_MAX_CONNECTIONS;
+                    code = global::com.belvora.net.proto.ErrorCodes.GENERAL_MAX_CONNECTIONS;
                     break;
                 case 4006:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.GENERAL_DATABASE_ERROR;
+                    code = global::com.belvora.net.proto.ErrorCodes.GENERAL_DATABASE_ERROR;
                     break;
                 case 4007:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.GENERAL_CACHE_ERROR;
+                    code = global::com.belvora.net.proto.ErrorCodes.GENERAL_CACHE_ERROR;
                     break;
                 case 4008:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.GENERAL_BAD_GPR_REQUEST;
+                    code = global::com.belvora.net.proto.ErrorCodes.GENERAL_BAD_GPR_REQUEST;
                     break;
                 case 4009:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.GENERAL_VERIFICATION_FAILED;
+                    code = global::com.belvora.net.proto.ErrorCodes.GENERAL_VERIFICATION_FAILED;
                     break;
                 case 4010:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.CODA_CACHE_ERROR;
+                    code = global::com.belvora.net.proto.ErrorCodes.CODA_CACHE_ERROR;
                     break;
                 case 4011:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.CODA_API_UNVERIFIED;
+                    code = global::com.belvora.net.proto.ErrorCodes.CODA_API_UNVERIFIED;
                     break;
                 case 4012:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.CODA_DESERIALIZATION_ERROR;
+                    code = global::com.belvora.net.proto.ErrorCodes.CODA_DESERIALIZATION_ERROR;
                     break;
                 case 4013:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.CODA_NOT_AUTHORIZED;
+                    code = global::com.belvora.net.proto.ErrorCodes.CODA_NOT_AUTHORIZED;
                     break;
                 case 4014:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.CODA_SERVICE_REPLY_ERROR;
+                    code = global::com.belvora.net.proto.ErrorCodes.CODA_SERVICE_REPLY_ERROR;
                     break;
                 case 4015:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.CODA_NO_ACTIVE_SESSION;
+                    code = global::com.belvora.net.proto.ErrorCodes.CODA_NO_ACTIVE_SESSION;
                     break;
                 case 4016:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.CODA_NO_SERVICE_FOR_MESSAGE;
+                    code = global::com.belvora.net.proto.ErrorCodes.CODA_NO_SERVICE_FOR_MESSAGE;
                     break;
                 case 4017:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.CODA_BAD_CLIENT_REQUEST;
+                    code = global::com.belvora.net.proto.ErrorCodes.CODA_BAD_CLIENT_REQUEST;
                     break;
                 case 4018:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.CODA_SERVICE_DISABLED;
+                    code = global::com.belvora.net.proto.ErrorCodes.CODA_SERVICE_DISABLED;
                     break;
                 case 5000:
-                    errorCodes2 = global::com.belvora.net.proto.ErrorCodes.UNKNOWN_MESSAGE;
+                    code = global::com.belvora.net.proto.ErrorCodes.UNKNOWN_MESSAGE;
                     break;
                 // ThrowEnumException is given the raw number so the failure reports what was on
                 // the wire. The assignment after it only applies if control returns.
@@ -949,13 +949,13 @@ public sealed partial class VCProto : TypeModel
                     // A code the table does not know is not kept as extension data. The read fails
                     // here even when the rest of the message is well-formed.
                     source.ThrowEnumException(typeof (global::com.belvora.net.proto.ErrorCodes), num);
-                    errorCodes2 = errorCodes1;
+                    code = errorCode;
                     break;
                 }
                 // The Specified flag is set together with the value, so Write will emit this field
                 // again on a round trip.
-                errorCodes1 = errorCodes2;
-                instance.errorCode = errorCodes1;
+                errorCode = code;
+                instance.errorCode = errorCode;
                 instance.errorCodeSpecified = true;
             }
             else if (fieldNumber == 2)
@@ -984,7 +984,7 @@ public sealed partial class VCProto : TypeModel
                 }
                 // Every field number other than 1 and 2 is stored on the instance as raw extension
                 // data. Write appends it unchanged.
-                source.AppendExtensionData((IExtensible) instance);
+                source.AppendExtensionData(instance);
             }
         }
         // Empty input with no instance passed in still returns a fresh object with no fields
@@ -1027,7 +1027,7 @@ public sealed partial class VCProto : TypeModel
             }
         }
         // This appends unknown fields from an earlier read, which keeps the round trip lossless.
-        ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -1078,7 +1078,7 @@ public sealed partial class VCProto : TypeModel
                     ProtoReader.NoteObject(genericResponse, source);
                     instance = genericResponse;
                 }
-                source.AppendExtensionData((IExtensible) instance);
+                source.AppendExtensionData(instance);
             }
         }
         // Empty input still yields a new instance, never null.
@@ -1151,7 +1151,7 @@ public sealed partial class VCProto : TypeModel
         // A member without a case here cannot be written. Adding one to GPActions needs a matching
         // case in both this method and Read.
         default:
-            ProtoWriter.ThrowEnumException(dest, (object) value);
+            ProtoWriter.ThrowEnumException(dest, value);
             break;
         }
     }
@@ -1226,7 +1226,7 @@ public sealed partial class VCProto : TypeModel
                 ProtoWriter.WriteString(msg, dest);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -1265,7 +1265,7 @@ public sealed partial class VCProto : TypeModel
                     ProtoReader.NoteObject(baseMessage, source);
                     instance = baseMessage;
                 }
-                source.AppendExtensionData((IExtensible) instance);
+                source.AppendExtensionData(instance);
             }
         }
         // Empty input still returns a new instance with msgSpecified false.
@@ -1299,6 +1299,6 @@ public sealed partial class VCProto : TypeModel
         }
         // Extension data always comes after the known field. Unknown fields from a read are
         // written back in the order they were stored.
-        ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 }

@@ -23,7 +23,7 @@ using System.Collections.Generic;
               instance = new global::com.belvora.net.proto.GPSectorResponse();
               // NoteObject must run right after construction and before any field is read. This
               // lets reference tracking see the object that nested data may point back to.
-              ProtoReader.NoteObject((object) instance, source);
+              ProtoReader.NoteObject(instance, source);
             }
             instance.mapId = source.ReadInt32();
             instance.mapIdSpecified = true;
@@ -32,7 +32,7 @@ using System.Collections.Generic;
             if (instance == null)
             {
               instance = new global::com.belvora.net.proto.GPSectorResponse();
-              ProtoReader.NoteObject((object) instance, source);
+              ProtoReader.NoteObject(instance, source);
             }
             string msg = source.ReadString();
             // A null read keeps whatever msg already held, but msgSpecified is still set to true.
@@ -44,19 +44,19 @@ using System.Collections.Generic;
             if (instance == null)
             {
               instance = new global::com.belvora.net.proto.GPSectorResponse();
-              ProtoReader.NoteObject((object) instance, source);
+              ProtoReader.NoteObject(instance, source);
             }
             // Unrecognised fields are kept on the instance instead of being skipped. Write
             // re-emits them through AppendExtensionData, so fields this model does not know
             // survive a round trip.
-            source.AppendExtensionData((IExtensible) instance);
+            source.AppendExtensionData(instance);
             break;
         }
       }
       if (instance == null)
       {
         instance = new global::com.belvora.net.proto.GPSectorResponse();
-        ProtoReader.NoteObject((object) instance, source);
+        ProtoReader.NoteObject(instance, source);
       }
       return instance;
     }
@@ -101,7 +101,7 @@ using System.Collections.Generic;
             ProtoWriter.WriteInt32(8, dest);
             break;
           default:
-            ProtoWriter.ThrowEnumException(dest, (object) gpServerBroadcastMessageType);
+            ProtoWriter.ThrowEnumException(dest, gpServerBroadcastMessageType);
             break;
         }
       }
@@ -118,7 +118,7 @@ using System.Collections.Generic;
         }
       }
       // Kept unknown fields are always written after the known ones.
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static global::com.belvora.net.proto.GPServerBroadcastMessage Read(global::com.belvora.net.proto.GPServerBroadcastMessage instance, ProtoReader source)
@@ -135,7 +135,7 @@ using System.Collections.Generic;
             if (instance == null)
             {
               instance = new global::com.belvora.net.proto.GPServerBroadcastMessage();
-              ProtoReader.NoteObject((object) instance, source);
+              ProtoReader.NoteObject(instance, source);
             }
             int value = source.ReadInt32();
             // This duplicates the mapping in the standalone enum Read below. A wire value added to
@@ -178,7 +178,7 @@ using System.Collections.Generic;
             if (instance == null)
             {
               instance = new global::com.belvora.net.proto.GPServerBroadcastMessage();
-              ProtoReader.NoteObject((object) instance, source);
+              ProtoReader.NoteObject(instance, source);
             }
             string scheduledDateTime = source.ReadString();
             if (scheduledDateTime != null)
@@ -189,16 +189,16 @@ using System.Collections.Generic;
             if (instance == null)
             {
               instance = new global::com.belvora.net.proto.GPServerBroadcastMessage();
-              ProtoReader.NoteObject((object) instance, source);
+              ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData((IExtensible) instance);
+            source.AppendExtensionData(instance);
             break;
         }
       }
       if (instance == null)
       {
         instance = new global::com.belvora.net.proto.GPServerBroadcastMessage();
-        ProtoReader.NoteObject((object) instance, source);
+        ProtoReader.NoteObject(instance, source);
       }
       return instance;
     }
@@ -237,7 +237,7 @@ using System.Collections.Generic;
           ProtoWriter.WriteInt32(8, dest);
           break;
         default:
-          ProtoWriter.ThrowEnumException(dest, (object) value);
+          ProtoWriter.ThrowEnumException(dest, value);
           break;
       }
     }
@@ -287,7 +287,7 @@ using System.Collections.Generic;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt64(num, dest);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static global::com.belvora.net.proto.TimeValue Read(global::com.belvora.net.proto.TimeValue instance, ProtoReader source)
@@ -302,7 +302,7 @@ using System.Collections.Generic;
           if (instance == null)
           {
             instance = new global::com.belvora.net.proto.TimeValue();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           // If field 1 is repeated, the last timestamp wins.
           instance.timestamp = source.ReadUInt64();
@@ -312,14 +312,14 @@ using System.Collections.Generic;
         if (instance == null)
         {
           instance = new global::com.belvora.net.proto.TimeValue();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
         }
-        source.AppendExtensionData((IExtensible) instance);
+        source.AppendExtensionData(instance);
       }
       if (instance == null)
       {
         instance = new global::com.belvora.net.proto.TimeValue();
-        ProtoReader.NoteObject((object) instance, source);
+        ProtoReader.NoteObject(instance, source);
       }
       return instance;
     }
@@ -430,7 +430,7 @@ using System.Collections.Generic;
             ProtoWriter.WriteInt32(11, dest);
             break;
           default:
-            ProtoWriter.ThrowEnumException(dest, (object) authPlatform);
+            ProtoWriter.ThrowEnumException(dest, authPlatform);
             break;
         }
       }
@@ -474,7 +474,7 @@ using System.Collections.Generic;
             ProtoWriter.WriteInt32(10, dest);
             break;
           default:
-            ProtoWriter.ThrowEnumException(dest, (object) devicePlatform);
+            ProtoWriter.ThrowEnumException(dest, devicePlatform);
             break;
         }
       }
@@ -499,7 +499,7 @@ using System.Collections.Generic;
           ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
           // StartSubItem and EndSubItem must stay paired around the nested Write. The token is
           // what lets the writer back-fill the sub-message length.
-          SubItemToken token = ProtoWriter.StartSubItem((object) connectFunnel, dest);
+          SubItemToken token = ProtoWriter.StartSubItem(connectFunnel, dest);
           VCProto.Write(connectFunnel, dest);
           ProtoWriter.EndSubItem(token, dest);
         }
@@ -560,11 +560,11 @@ using System.Collections.Generic;
             ProtoWriter.WriteInt32(10, dest);
             break;
           default:
-            ProtoWriter.ThrowEnumException(dest, (object) distributionPlatform);
+            ProtoWriter.ThrowEnumException(dest, distributionPlatform);
             break;
         }
       }
       // Extension data is appended last, after field 14.
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
   }

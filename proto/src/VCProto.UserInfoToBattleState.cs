@@ -255,7 +255,7 @@ public sealed partial class VCProto : TypeModel
     // Only the exact type is accepted, because this writer knows only BaseDesc's own fields. A
     // subclass is rejected rather than written partially. The instance must be non-null, since
     // GetType is called on it.
-    if ((object)instance.GetType() != typeof(global::game.combat.comms.BaseDesc)) TypeModel.ThrowUnexpectedSubtype(typeof(global::game.combat.comms.BaseDesc), instance.GetType());
+    if (instance.GetType() != typeof(global::game.combat.comms.BaseDesc)) TypeModel.ThrowUnexpectedSubtype(typeof(global::game.combat.comms.BaseDesc), instance.GetType());
     // Scalar fields are written only when their Specified flag is set, so an unset field is absent
     // on the wire rather than written as zero.
     if(instance.ownerIDSpecified)
@@ -341,7 +341,7 @@ public sealed partial class VCProto : TypeModel
   /// </summary>
   private static void Write(global::game.combat.comms.BaseState instance, ProtoWriter dest)
   {
-    if ((object)instance.GetType() != typeof(global::game.combat.comms.BaseState)) TypeModel.ThrowUnexpectedSubtype(typeof(global::game.combat.comms.BaseState), instance.GetType());
+    if (instance.GetType() != typeof(global::game.combat.comms.BaseState)) TypeModel.ThrowUnexpectedSubtype(typeof(global::game.combat.comms.BaseState), instance.GetType());
     { List<global::game.combat.comms.ModuleState> list = instance.modulestates; if (list != null) { foreach (global::game.combat.comms.ModuleState val in list) {
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
       var token = ProtoWriter.StartSubItem(val, dest);
@@ -384,7 +384,7 @@ public sealed partial class VCProto : TypeModel
   /// </summary>
   private static void Write(global::game.combat.comms.BattleConnection instance, ProtoWriter dest)
   {
-    if ((object)instance.GetType() != typeof(global::game.combat.comms.BattleConnection)) TypeModel.ThrowUnexpectedSubtype(typeof(global::game.combat.comms.BattleConnection), instance.GetType());
+    if (instance.GetType() != typeof(global::game.combat.comms.BattleConnection)) TypeModel.ThrowUnexpectedSubtype(typeof(global::game.combat.comms.BattleConnection), instance.GetType());
     if(instance.connectionStateSpecified)
     {
       // The state is written as a plain unsigned varint, for example 3 as the single byte 0x03.
@@ -425,7 +425,7 @@ public sealed partial class VCProto : TypeModel
   /// </summary>
   private static void Write(global::game.combat.comms.BattleDesc instance, ProtoWriter dest)
   {
-    if ((object)instance.GetType() != typeof(global::game.combat.comms.BattleDesc)) TypeModel.ThrowUnexpectedSubtype(typeof(global::game.combat.comms.BattleDesc), instance.GetType());
+    if (instance.GetType() != typeof(global::game.combat.comms.BattleDesc)) TypeModel.ThrowUnexpectedSubtype(typeof(global::game.combat.comms.BattleDesc), instance.GetType());
     if(instance.battleIDSpecified)
     {
       string val = instance.battleID;

@@ -1,6 +1,5 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-using System;
 
 public sealed partial class VCProto : TypeModel
 {

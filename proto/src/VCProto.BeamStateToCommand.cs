@@ -166,7 +166,6 @@ public sealed partial class VCProto : pbc::TypeModel {
           if (obj == null) pb::ProtoReader.NoteObject(obj = new global::game.combat.comms.BeamState(), reader); // BeamState
           reader.AppendExtensionData(obj); continue;
       }
-      ;
       // A message with no fields at all still yields a fresh BeamState, never null.
       if (obj == null) pb::ProtoReader.NoteObject(obj = new global::game.combat.comms.BeamState(), reader); // BeamState
       return obj;
@@ -216,7 +215,6 @@ public sealed partial class VCProto : pbc::TypeModel {
           if (obj == null) pb::ProtoReader.NoteObject(obj = new global::game.combat.comms.BuffSwitch(), reader); // BuffSwitch
           reader.AppendExtensionData(obj); continue;
       }
-      ;
       if (obj == null) pb::ProtoReader.NoteObject(obj = new global::game.combat.comms.BuffSwitch(), reader); // BuffSwitch
       return obj;
   }
@@ -249,7 +247,6 @@ public sealed partial class VCProto : pbc::TypeModel {
           if (obj == null) pb::ProtoReader.NoteObject(obj = new global::game.combat.comms.client.AIMode(), reader); // AIMode
           reader.AppendExtensionData(obj); continue;
       }
-      ;
       if (obj == null) pb::ProtoReader.NoteObject(obj = new global::game.combat.comms.client.AIMode(), reader); // AIMode
       return obj;
   }
@@ -282,7 +279,6 @@ public sealed partial class VCProto : pbc::TypeModel {
           if (obj == null) pb::ProtoReader.NoteObject(obj = new global::game.combat.comms.client.Attack(), reader); // Attack
           reader.AppendExtensionData(obj); continue;
       }
-      ;
       if (obj == null) pb::ProtoReader.NoteObject(obj = new global::game.combat.comms.client.Attack(), reader); // Attack
       return obj;
   }
@@ -334,7 +330,6 @@ public sealed partial class VCProto : pbc::TypeModel {
           if (obj == null) pb::ProtoReader.NoteObject(obj = new global::game.combat.comms.client.ClientReady(), reader); // ClientReady
           reader.AppendExtensionData(obj); continue;
       }
-      ;
       if (obj == null) pb::ProtoReader.NoteObject(obj = new global::game.combat.comms.client.ClientReady(), reader); // ClientReady
       return obj;
   }

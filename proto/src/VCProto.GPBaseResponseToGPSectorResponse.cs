@@ -13,12 +13,11 @@ public sealed partial class VCProto : ProtoBuf.Meta.TypeModel {
                     // caller-supplied instance is filled in place, and a new one exists only when
                     // the caller passed null.
                     if (instance == null) {
-                        com.belvora.net.proto.GPBaseResponse created = new com.belvora.net.proto.GPBaseResponse();
+                        instance = new com.belvora.net.proto.GPBaseResponse();
                         // NoteObject registers the new object with the reader before its fields
                         // are read. This creation step is repeated in every branch so that the
                         // first field, whatever it is, does it.
-                        ProtoBuf.ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     string msg = source.ReadString();
                     // If ReadString yields null, the previous value is kept. The Specified flag
@@ -34,9 +33,8 @@ public sealed partial class VCProto : ProtoBuf.Meta.TypeModel {
                 // numbers a newer sender may add.
                 default:
                     if (instance == null) {
-                        com.belvora.net.proto.GPBaseResponse created = new com.belvora.net.proto.GPBaseResponse();
-                        ProtoBuf.ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        instance = new com.belvora.net.proto.GPBaseResponse();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     // Unknown field numbers are kept as extension data rather than skipped, so
                     // AppendExtensionData can write them back and a round trip preserves them.
@@ -46,9 +44,8 @@ public sealed partial class VCProto : ProtoBuf.Meta.TypeModel {
         }
         // An empty message or sub-message still yields a new instance, never null.
         if (instance == null) {
-            com.belvora.net.proto.GPBaseResponse created = new com.belvora.net.proto.GPBaseResponse();
-            ProtoBuf.ProtoReader.NoteObject(created, source);
-            instance = created;
+            instance = new com.belvora.net.proto.GPBaseResponse();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -93,9 +90,8 @@ public sealed partial class VCProto : ProtoBuf.Meta.TypeModel {
             switch (fieldNumber) {
                 case 1:
                     if (instance == null) {
-                        com.belvora.net.proto.GPCombatBaseResponse created = new com.belvora.net.proto.GPCombatBaseResponse();
-                        ProtoBuf.ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        instance = new com.belvora.net.proto.GPCombatBaseResponse();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     string userId = source.ReadString();
                     if (userId != null) {
@@ -105,9 +101,8 @@ public sealed partial class VCProto : ProtoBuf.Meta.TypeModel {
                     continue;
                 case 2:
                     if (instance == null) {
-                        com.belvora.net.proto.GPCombatBaseResponse created = new com.belvora.net.proto.GPCombatBaseResponse();
-                        ProtoBuf.ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        instance = new com.belvora.net.proto.GPCombatBaseResponse();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     string payload = source.ReadString();
                     if (payload != null) {
@@ -117,18 +112,16 @@ public sealed partial class VCProto : ProtoBuf.Meta.TypeModel {
                     continue;
                 default:
                     if (instance == null) {
-                        com.belvora.net.proto.GPCombatBaseResponse created = new com.belvora.net.proto.GPCombatBaseResponse();
-                        ProtoBuf.ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        instance = new com.belvora.net.proto.GPCombatBaseResponse();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     source.AppendExtensionData(instance);
                     continue;
             }
         }
         if (instance == null) {
-            com.belvora.net.proto.GPCombatBaseResponse created = new com.belvora.net.proto.GPCombatBaseResponse();
-            ProtoBuf.ProtoReader.NoteObject(created, source);
-            instance = created;
+            instance = new com.belvora.net.proto.GPCombatBaseResponse();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -238,9 +231,8 @@ public sealed partial class VCProto : ProtoBuf.Meta.TypeModel {
             switch (fieldNumber) {
                 case 1:
                     if (instance == null) {
-                        com.belvora.net.proto.GPCombatCreateBattleRequest created = new com.belvora.net.proto.GPCombatCreateBattleRequest();
-                        ProtoBuf.ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        instance = new com.belvora.net.proto.GPCombatCreateBattleRequest();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     string battleId = source.ReadString();
                     if (battleId != null) {
@@ -250,9 +242,8 @@ public sealed partial class VCProto : ProtoBuf.Meta.TypeModel {
                     continue;
                 case 2:
                     if (instance == null) {
-                        com.belvora.net.proto.GPCombatCreateBattleRequest created = new com.belvora.net.proto.GPCombatCreateBattleRequest();
-                        ProtoBuf.ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        instance = new com.belvora.net.proto.GPCombatCreateBattleRequest();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     // int32 is read back from the same varint. A 10-byte negative encoding comes
                     // back as the original negative value.
@@ -262,9 +253,8 @@ public sealed partial class VCProto : ProtoBuf.Meta.TypeModel {
                     continue;
                 case 3:
                     if (instance == null) {
-                        com.belvora.net.proto.GPCombatCreateBattleRequest created = new com.belvora.net.proto.GPCombatCreateBattleRequest();
-                        ProtoBuf.ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        instance = new com.belvora.net.proto.GPCombatCreateBattleRequest();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     int battleToken = source.ReadInt32();
                     instance.battleToken = battleToken;
@@ -272,9 +262,8 @@ public sealed partial class VCProto : ProtoBuf.Meta.TypeModel {
                     continue;
                 case 4:
                     if (instance == null) {
-                        com.belvora.net.proto.GPCombatCreateBattleRequest created = new com.belvora.net.proto.GPCombatCreateBattleRequest();
-                        ProtoBuf.ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        instance = new com.belvora.net.proto.GPCombatCreateBattleRequest();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     string p1 = source.ReadString();
                     if (p1 != null) {
@@ -284,9 +273,8 @@ public sealed partial class VCProto : ProtoBuf.Meta.TypeModel {
                     continue;
                 case 5:
                     if (instance == null) {
-                        com.belvora.net.proto.GPCombatCreateBattleRequest created = new com.belvora.net.proto.GPCombatCreateBattleRequest();
-                        ProtoBuf.ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        instance = new com.belvora.net.proto.GPCombatCreateBattleRequest();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     string p2 = source.ReadString();
                     if (p2 != null) {
@@ -296,9 +284,8 @@ public sealed partial class VCProto : ProtoBuf.Meta.TypeModel {
                     continue;
                 case 6:
                     if (instance == null) {
-                        com.belvora.net.proto.GPCombatCreateBattleRequest created = new com.belvora.net.proto.GPCombatCreateBattleRequest();
-                        ProtoBuf.ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        instance = new com.belvora.net.proto.GPCombatCreateBattleRequest();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     string h1 = source.ReadString();
                     if (h1 != null) {
@@ -308,9 +295,8 @@ public sealed partial class VCProto : ProtoBuf.Meta.TypeModel {
                     continue;
                 case 7:
                     if (instance == null) {
-                        com.belvora.net.proto.GPCombatCreateBattleRequest created = new com.belvora.net.proto.GPCombatCreateBattleRequest();
-                        ProtoBuf.ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        instance = new com.belvora.net.proto.GPCombatCreateBattleRequest();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     string h2 = source.ReadString();
                     if (h2 != null) {
@@ -320,9 +306,8 @@ public sealed partial class VCProto : ProtoBuf.Meta.TypeModel {
                     continue;
                 case 8:
                     if (instance == null) {
-                        com.belvora.net.proto.GPCombatCreateBattleRequest created = new com.belvora.net.proto.GPCombatCreateBattleRequest();
-                        ProtoBuf.ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        instance = new com.belvora.net.proto.GPCombatCreateBattleRequest();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     string f1 = source.ReadString();
                     if (f1 != null) {
@@ -332,9 +317,8 @@ public sealed partial class VCProto : ProtoBuf.Meta.TypeModel {
                     continue;
                 case 9:
                     if (instance == null) {
-                        com.belvora.net.proto.GPCombatCreateBattleRequest created = new com.belvora.net.proto.GPCombatCreateBattleRequest();
-                        ProtoBuf.ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        instance = new com.belvora.net.proto.GPCombatCreateBattleRequest();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     string f2 = source.ReadString();
                     if (f2 != null) {
@@ -344,9 +328,8 @@ public sealed partial class VCProto : ProtoBuf.Meta.TypeModel {
                     continue;
                 case 10:
                     if (instance == null) {
-                        com.belvora.net.proto.GPCombatCreateBattleRequest created = new com.belvora.net.proto.GPCombatCreateBattleRequest();
-                        ProtoBuf.ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        instance = new com.belvora.net.proto.GPCombatCreateBattleRequest();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     string metaVisual = source.ReadString();
                     if (metaVisual != null) {
@@ -356,9 +339,8 @@ public sealed partial class VCProto : ProtoBuf.Meta.TypeModel {
                     continue;
                 case 11:
                     if (instance == null) {
-                        com.belvora.net.proto.GPCombatCreateBattleRequest created = new com.belvora.net.proto.GPCombatCreateBattleRequest();
-                        ProtoBuf.ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        instance = new com.belvora.net.proto.GPCombatCreateBattleRequest();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     uint forceBaseReport = source.ReadUInt32();
                     instance.forceBaseReport = forceBaseReport;
@@ -366,9 +348,8 @@ public sealed partial class VCProto : ProtoBuf.Meta.TypeModel {
                     continue;
                 case 12:
                     if (instance == null) {
-                        com.belvora.net.proto.GPCombatCreateBattleRequest created = new com.belvora.net.proto.GPCombatCreateBattleRequest();
-                        ProtoBuf.ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        instance = new com.belvora.net.proto.GPCombatCreateBattleRequest();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     uint slots1 = source.ReadUInt32();
                     instance.slots1 = slots1;
@@ -376,9 +357,8 @@ public sealed partial class VCProto : ProtoBuf.Meta.TypeModel {
                     continue;
                 case 13:
                     if (instance == null) {
-                        com.belvora.net.proto.GPCombatCreateBattleRequest created = new com.belvora.net.proto.GPCombatCreateBattleRequest();
-                        ProtoBuf.ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        instance = new com.belvora.net.proto.GPCombatCreateBattleRequest();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     uint slots2 = source.ReadUInt32();
                     instance.slots2 = slots2;
@@ -386,18 +366,16 @@ public sealed partial class VCProto : ProtoBuf.Meta.TypeModel {
                     continue;
                 default:
                     if (instance == null) {
-                        com.belvora.net.proto.GPCombatCreateBattleRequest created = new com.belvora.net.proto.GPCombatCreateBattleRequest();
-                        ProtoBuf.ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        instance = new com.belvora.net.proto.GPCombatCreateBattleRequest();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     source.AppendExtensionData(instance);
                     continue;
             }
         }
         if (instance == null) {
-            com.belvora.net.proto.GPCombatCreateBattleRequest created = new com.belvora.net.proto.GPCombatCreateBattleRequest();
-            ProtoBuf.ProtoReader.NoteObject(created, source);
-            instance = created;
+            instance = new com.belvora.net.proto.GPCombatCreateBattleRequest();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -449,9 +427,8 @@ public sealed partial class VCProto : ProtoBuf.Meta.TypeModel {
             switch (fieldNumber) {
                 case 1:
                     if (instance == null) {
-                        com.belvora.net.proto.GPCombatCreateTutorialBattleRequest created = new com.belvora.net.proto.GPCombatCreateTutorialBattleRequest();
-                        ProtoBuf.ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        instance = new com.belvora.net.proto.GPCombatCreateTutorialBattleRequest();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     string battleId = source.ReadString();
                     if (battleId != null) {
@@ -461,9 +438,8 @@ public sealed partial class VCProto : ProtoBuf.Meta.TypeModel {
                     continue;
                 case 4:
                     if (instance == null) {
-                        com.belvora.net.proto.GPCombatCreateTutorialBattleRequest created = new com.belvora.net.proto.GPCombatCreateTutorialBattleRequest();
-                        ProtoBuf.ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        instance = new com.belvora.net.proto.GPCombatCreateTutorialBattleRequest();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     string p1 = source.ReadString();
                     if (p1 != null) {
@@ -473,9 +449,8 @@ public sealed partial class VCProto : ProtoBuf.Meta.TypeModel {
                     continue;
                 case 5:
                     if (instance == null) {
-                        com.belvora.net.proto.GPCombatCreateTutorialBattleRequest created = new com.belvora.net.proto.GPCombatCreateTutorialBattleRequest();
-                        ProtoBuf.ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        instance = new com.belvora.net.proto.GPCombatCreateTutorialBattleRequest();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     int tutorialIdx = source.ReadInt32();
                     instance.tutorialIdx = tutorialIdx;
@@ -483,9 +458,8 @@ public sealed partial class VCProto : ProtoBuf.Meta.TypeModel {
                     continue;
                 case 6:
                     if (instance == null) {
-                        com.belvora.net.proto.GPCombatCreateTutorialBattleRequest created = new com.belvora.net.proto.GPCombatCreateTutorialBattleRequest();
-                        ProtoBuf.ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        instance = new com.belvora.net.proto.GPCombatCreateTutorialBattleRequest();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     int mapId = source.ReadInt32();
                     instance.mapId = mapId;
@@ -493,18 +467,16 @@ public sealed partial class VCProto : ProtoBuf.Meta.TypeModel {
                     continue;
                 default:
                     if (instance == null) {
-                        com.belvora.net.proto.GPCombatCreateTutorialBattleRequest created = new com.belvora.net.proto.GPCombatCreateTutorialBattleRequest();
-                        ProtoBuf.ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        instance = new com.belvora.net.proto.GPCombatCreateTutorialBattleRequest();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     source.AppendExtensionData(instance);
                     continue;
             }
         }
         if (instance == null) {
-            com.belvora.net.proto.GPCombatCreateTutorialBattleRequest created = new com.belvora.net.proto.GPCombatCreateTutorialBattleRequest();
-            ProtoBuf.ProtoReader.NoteObject(created, source);
-            instance = created;
+            instance = new com.belvora.net.proto.GPCombatCreateTutorialBattleRequest();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -619,9 +591,8 @@ public sealed partial class VCProto : ProtoBuf.Meta.TypeModel {
         ProtoBuf.SubItemToken token;
         while ((fieldNumber = source.ReadFieldHeader()) > 0) {
             if (instance == null) {
-                com.belvora.net.proto.GPCombatMessage created = new com.belvora.net.proto.GPCombatMessage();
-                ProtoBuf.ProtoReader.NoteObject(created, source);
-                instance = created;
+                instance = new com.belvora.net.proto.GPCombatMessage();
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             switch (fieldNumber) {
                 case 1:
@@ -685,9 +656,8 @@ public sealed partial class VCProto : ProtoBuf.Meta.TypeModel {
             }
         }
         if (instance == null) {
-            com.belvora.net.proto.GPCombatMessage created = new com.belvora.net.proto.GPCombatMessage();
-            ProtoBuf.ProtoReader.NoteObject(created, source);
-            instance = created;
+            instance = new com.belvora.net.proto.GPCombatMessage();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }

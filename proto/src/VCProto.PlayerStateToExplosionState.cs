@@ -18,9 +18,8 @@ public sealed partial class VCProto : TypeModel {
 				// The instance is created only when the first field arrives. NoteObject registers
 				// it with the reader before any nested reads, so reference tracking sees it first.
 				if (value is null) {
-					game.combat.comms.PlayerState created = new game.combat.comms.PlayerState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.PlayerState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				reader.AppendExtensionData(value);
@@ -28,9 +27,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 1: {
 				if (value is null) {
-					game.combat.comms.PlayerState created = new game.combat.comms.PlayerState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.PlayerState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				int number = reader.ReadInt32();
@@ -40,9 +38,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 2: {
 				if (value is null) {
-					game.combat.comms.PlayerState created = new game.combat.comms.PlayerState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.PlayerState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				// The existing FleetState is passed in, so a second field-2 entry on the wire
@@ -57,9 +54,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 3: {
 				if (value is null) {
-					game.combat.comms.PlayerState created = new game.combat.comms.PlayerState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.PlayerState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				game.combat.comms.BaseState existing = value.basestate;
@@ -71,9 +67,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 4: {
 				if (value is null) {
-					game.combat.comms.PlayerState created = new game.combat.comms.PlayerState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.PlayerState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				// An existing list is appended to, so entries that are split across the message
@@ -95,9 +90,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 5: {
 				if (value is null) {
-					game.combat.comms.PlayerState created = new game.combat.comms.PlayerState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.PlayerState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				var list = value.strikersstates ?? new System.Collections.Generic.List<game.combat.comms.StrikersState>();
@@ -113,9 +107,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 6: {
 				if (value is null) {
-					game.combat.comms.PlayerState created = new game.combat.comms.PlayerState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.PlayerState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				var list = value.beamstates ?? new System.Collections.Generic.List<game.combat.comms.BeamState>();
@@ -131,9 +124,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 7: {
 				if (value is null) {
-					game.combat.comms.PlayerState created = new game.combat.comms.PlayerState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.PlayerState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				var list = value.starstates ?? new System.Collections.Generic.List<game.combat.comms.Star>();
@@ -149,9 +141,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 8: {
 				if (value is null) {
-					game.combat.comms.PlayerState created = new game.combat.comms.PlayerState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.PlayerState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				int number = reader.ReadInt32();
@@ -161,9 +152,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 9: {
 				if (value is null) {
-					game.combat.comms.PlayerState created = new game.combat.comms.PlayerState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.PlayerState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				uint number = reader.ReadUInt32();
@@ -173,9 +163,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 10: {
 				if (value is null) {
-					game.combat.comms.PlayerState created = new game.combat.comms.PlayerState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.PlayerState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				uint number = reader.ReadUInt32();
@@ -185,9 +174,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 11: {
 				if (value is null) {
-					game.combat.comms.PlayerState created = new game.combat.comms.PlayerState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.PlayerState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				game.combat.comms.MapMarker existing = value.mapMarker;
@@ -201,9 +189,8 @@ public sealed partial class VCProto : TypeModel {
 			// kept as extension data.
 			case 13: {
 				if (value is null) {
-					game.combat.comms.PlayerState created = new game.combat.comms.PlayerState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.PlayerState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				float number = reader.ReadSingle();
@@ -213,9 +200,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 14: {
 				if (value is null) {
-					game.combat.comms.PlayerState created = new game.combat.comms.PlayerState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.PlayerState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				int number = reader.ReadInt32();
@@ -225,9 +211,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 15: {
 				if (value is null) {
-					game.combat.comms.PlayerState created = new game.combat.comms.PlayerState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.PlayerState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				// A null string leaves the current playerName unchanged, but the Specified flag is
@@ -239,9 +224,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 16: {
 				if (value is null) {
-					game.combat.comms.PlayerState created = new game.combat.comms.PlayerState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.PlayerState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				int number = reader.ReadInt32();
@@ -251,9 +235,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 17: {
 				if (value is null) {
-					game.combat.comms.PlayerState created = new game.combat.comms.PlayerState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.PlayerState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				string text = reader.ReadString();
@@ -263,9 +246,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 18: {
 				if (value is null) {
-					game.combat.comms.PlayerState created = new game.combat.comms.PlayerState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.PlayerState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				string text = reader.ReadString();
@@ -275,9 +257,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 19: {
 				if (value is null) {
-					game.combat.comms.PlayerState created = new game.combat.comms.PlayerState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.PlayerState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				uint number = reader.ReadUInt32();
@@ -287,9 +268,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 20: {
 				if (value is null) {
-					game.combat.comms.PlayerState created = new game.combat.comms.PlayerState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.PlayerState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				var list = value.modifiers ?? new System.Collections.Generic.List<game.combat.comms.CombatModifier>();
@@ -305,9 +285,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 21: {
 				if (value is null) {
-					game.combat.comms.PlayerState created = new game.combat.comms.PlayerState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.PlayerState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				string text = reader.ReadString();
@@ -320,9 +299,8 @@ public sealed partial class VCProto : TypeModel {
 		// When there are no fields at all, an empty instance is still created and registered, so
 		// callers never get null back.
 		if (value is null) {
-			game.combat.comms.PlayerState created = new game.combat.comms.PlayerState();
-			ProtoReader.NoteObject(created, reader);
-			value = created;
+			value = new game.combat.comms.PlayerState();
+			ProtoReader.NoteObject(value, reader);
 		}
 
 		return value;
@@ -365,9 +343,8 @@ public sealed partial class VCProto : TypeModel {
 		while ((field = reader.ReadFieldHeader()) > 0)
 			if (field == 1) {
 				if (value is null) {
-					game.combat.comms.Polygon2DState created = new game.combat.comms.Polygon2DState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.Polygon2DState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				// Existing points are kept, and new points are added after them.
@@ -381,18 +358,16 @@ public sealed partial class VCProto : TypeModel {
 				} while (reader.TryReadFieldHeader(fieldNumber));
 			} else {
 				if (value is null) {
-					game.combat.comms.Polygon2DState created = new game.combat.comms.Polygon2DState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.Polygon2DState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				reader.AppendExtensionData(value);
 			}
 
 		if (value is null) {
-			game.combat.comms.Polygon2DState created = new game.combat.comms.Polygon2DState();
-			ProtoReader.NoteObject(created, reader);
-			value = created;
+			value = new game.combat.comms.Polygon2DState();
+			ProtoReader.NoteObject(value, reader);
 		}
 
 		return value;
@@ -580,9 +555,8 @@ public sealed partial class VCProto : TypeModel {
 			switch (field) {
 			default: {
 				if (value is null) {
-					game.combat.comms.ProjectileState created = new game.combat.comms.ProjectileState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.ProjectileState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				reader.AppendExtensionData(value);
@@ -590,9 +564,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 1: {
 				if (value is null) {
-					game.combat.comms.ProjectileState created = new game.combat.comms.ProjectileState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.ProjectileState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				uint number = reader.ReadUInt32();
@@ -602,9 +575,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 2: {
 				if (value is null) {
-					game.combat.comms.ProjectileState created = new game.combat.comms.ProjectileState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.ProjectileState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				float number = reader.ReadSingle();
@@ -614,9 +586,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 3: {
 				if (value is null) {
-					game.combat.comms.ProjectileState created = new game.combat.comms.ProjectileState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.ProjectileState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				float number = reader.ReadSingle();
@@ -626,9 +597,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 4: {
 				if (value is null) {
-					game.combat.comms.ProjectileState created = new game.combat.comms.ProjectileState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.ProjectileState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				float number = reader.ReadSingle();
@@ -638,9 +608,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 5: {
 				if (value is null) {
-					game.combat.comms.ProjectileState created = new game.combat.comms.ProjectileState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.ProjectileState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				float number = reader.ReadSingle();
@@ -650,9 +619,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 6: {
 				if (value is null) {
-					game.combat.comms.ProjectileState created = new game.combat.comms.ProjectileState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.ProjectileState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				bool flag = reader.ReadBoolean();
@@ -662,9 +630,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 7: {
 				if (value is null) {
-					game.combat.comms.ProjectileState created = new game.combat.comms.ProjectileState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.ProjectileState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				bool flag = reader.ReadBoolean();
@@ -674,9 +641,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 8: {
 				if (value is null) {
-					game.combat.comms.ProjectileState created = new game.combat.comms.ProjectileState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.ProjectileState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				bool flag = reader.ReadBoolean();
@@ -686,9 +652,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 9: {
 				if (value is null) {
-					game.combat.comms.ProjectileState created = new game.combat.comms.ProjectileState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.ProjectileState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				// The state arrives as an int32 varint and is mapped back by number. For example,
@@ -722,9 +687,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 10: {
 				if (value is null) {
-					game.combat.comms.ProjectileState created = new game.combat.comms.ProjectileState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.ProjectileState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				uint number = reader.ReadUInt32();
@@ -734,9 +698,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 11: {
 				if (value is null) {
-					game.combat.comms.ProjectileState created = new game.combat.comms.ProjectileState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.ProjectileState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				float number = reader.ReadSingle();
@@ -746,9 +709,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 12: {
 				if (value is null) {
-					game.combat.comms.ProjectileState created = new game.combat.comms.ProjectileState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.ProjectileState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				float number = reader.ReadSingle();
@@ -758,9 +720,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 13: {
 				if (value is null) {
-					game.combat.comms.ProjectileState created = new game.combat.comms.ProjectileState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.ProjectileState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				float number = reader.ReadSingle();
@@ -770,9 +731,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 14: {
 				if (value is null) {
-					game.combat.comms.ProjectileState created = new game.combat.comms.ProjectileState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.ProjectileState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				float number = reader.ReadSingle();
@@ -782,9 +742,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 15: {
 				if (value is null) {
-					game.combat.comms.ProjectileState created = new game.combat.comms.ProjectileState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.ProjectileState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				string text = reader.ReadString();
@@ -794,9 +753,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 16: {
 				if (value is null) {
-					game.combat.comms.ProjectileState created = new game.combat.comms.ProjectileState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.ProjectileState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				float number = reader.ReadSingle();
@@ -806,9 +764,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 17: {
 				if (value is null) {
-					game.combat.comms.ProjectileState created = new game.combat.comms.ProjectileState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.ProjectileState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				uint number = reader.ReadUInt32();
@@ -818,9 +775,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 18: {
 				if (value is null) {
-					game.combat.comms.ProjectileState created = new game.combat.comms.ProjectileState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.ProjectileState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				bool flag = reader.ReadBoolean();
@@ -830,9 +786,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 19: {
 				if (value is null) {
-					game.combat.comms.ProjectileState created = new game.combat.comms.ProjectileState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.ProjectileState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				uint number = reader.ReadUInt32();
@@ -842,9 +797,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 20: {
 				if (value is null) {
-					game.combat.comms.ProjectileState created = new game.combat.comms.ProjectileState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.ProjectileState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				bool flag = reader.ReadBoolean();
@@ -854,9 +808,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 21: {
 				if (value is null) {
-					game.combat.comms.ProjectileState created = new game.combat.comms.ProjectileState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.ProjectileState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				bool flag = reader.ReadBoolean();
@@ -866,9 +819,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 			case 22: {
 				if (value is null) {
-					game.combat.comms.ProjectileState created = new game.combat.comms.ProjectileState();
-					ProtoReader.NoteObject(created, reader);
-					value = created;
+					value = new game.combat.comms.ProjectileState();
+					ProtoReader.NoteObject(value, reader);
 				}
 
 				bool flag = reader.ReadBoolean();
@@ -879,9 +831,8 @@ public sealed partial class VCProto : TypeModel {
 			}
 
 		if (value is null) {
-			game.combat.comms.ProjectileState created = new game.combat.comms.ProjectileState();
-			ProtoReader.NoteObject(created, reader);
-			value = created;
+			value = new game.combat.comms.ProjectileState();
+			ProtoReader.NoteObject(value, reader);
 		}
 
 		return value;
